@@ -480,6 +480,7 @@ namespace PriroRen
             this.linkLabel_SiteAbout.TabIndex = 66;
             this.linkLabel_SiteAbout.TabStop = true;
             this.linkLabel_SiteAbout.Text = "http://www.vendor.example/";
+            this.linkLabel_SiteAbout.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_SiteAbout_LinkClicked);
             // 
             // webBrowser_About
             // 

@@ -1,4 +1,3 @@
-using PriroRen.Win10.Interface.Controls;
 using System;
 using System.IO;
 using System.Collections;
@@ -675,30 +674,30 @@ namespace PriroRen
 
         private void InitializeComponent()
         {
-            this.metroTabControl_Menu = new PriroRen.Win10.Interface.Controls.CustomTabControl();
+            this.metroTabControl_Menu = new PriroRen.CustomTabControl();
             this.metroTabPage_NP = new System.Windows.Forms.TabPage();
             this.metroPanelNP = new System.Windows.Forms.Panel();
             this.pictureBox_NP_Icon_QaFrequentFolders = new System.Windows.Forms.PictureBox();
-            this.line2 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line2 = new PriroRen.Line();
             this.pictureBox_NP_Icon_QaRecentFiles = new System.Windows.Forms.PictureBox();
             this.groupBox_QA2 = new System.Windows.Forms.Label();
             this.label_FrequentQA = new System.Windows.Forms.Label();
             this.pictureBox_NP_Icon_Homegroup = new System.Windows.Forms.PictureBox();
-            this.metroToggle_NP_Qa_FrequentFolders = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.line1 = new PriroRen.Win10.Interface.Controls.Line();
-            this.metroToggle_NP_Qa_RecentFiles = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_Qa_FrequentFolders = new PriroRen.ToggleButton();
+            this.line1 = new PriroRen.Line();
+            this.metroToggle_NP_Qa_RecentFiles = new PriroRen.ToggleButton();
             this.pictureBox_NP_Icon_Network = new System.Windows.Forms.PictureBox();
             this.label_RecentQA = new System.Windows.Forms.Label();
             this.groupBox_IconNP2 = new System.Windows.Forms.Label();
             this.pictureBox_NP_Icon_Libraries = new System.Windows.Forms.PictureBox();
-            this.groupBox_DisplayNP2 = new PriroRen.Win10.Interface.Controls.RoundedPanel();
-            this.metroToggle_NP_NavPave = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.groupBox_DisplayNP2 = new PriroRen.RoundedPanel();
+            this.metroToggle_NP_NavPave = new PriroRen.ToggleButton();
             this.pictureBox_NP_Icon_NavPane = new System.Windows.Forms.PictureBox();
             this.label_NP_NavePane = new System.Windows.Forms.Label();
             this.pictureBox_NP_Icon_RemovDrives = new System.Windows.Forms.PictureBox();
-            this.pnlNavigation = new PriroRen.Win10.Interface.Controls.RoundedPanel();
-            this.metroRadioButton_NP_ThisPc = new PriroRen.Win10.Interface.Controls.RadioButtonControl();
-            this.metroRadioButton_NP_QuickAcces = new PriroRen.Win10.Interface.Controls.RadioButtonControl();
+            this.pnlNavigation = new PriroRen.RoundedPanel();
+            this.metroRadioButton_NP_ThisPc = new PriroRen.RadioButtonControl();
+            this.metroRadioButton_NP_QuickAcces = new PriroRen.RadioButtonControl();
             this.pictureBox_NP_Icon_ThisPC = new System.Windows.Forms.PictureBox();
             this.groupBox_OpenExp2 = new System.Windows.Forms.Label();
             this.pictureBox_NP_Icon_OneDrive = new System.Windows.Forms.PictureBox();
@@ -706,108 +705,108 @@ namespace PriroRen
             this.label_Homegroup = new System.Windows.Forms.Label();
             this.label_QA = new System.Windows.Forms.Label();
             this.label_Network = new System.Windows.Forms.Label();
-            this.metroToggle_NP_QuickAccess = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_QuickAccess = new PriroRen.ToggleButton();
             this.label_Libraries = new System.Windows.Forms.Label();
-            this.metroToggle_NP_OneDrive = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_OneDrive = new PriroRen.ToggleButton();
             this.label_RemoveDrives = new System.Windows.Forms.Label();
-            this.metroToggle_NP_ThisPC = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_ThisPC = new PriroRen.ToggleButton();
             this.label_ThisPC = new System.Windows.Forms.Label();
-            this.metroToggle_NP_RemovDrives = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_RemovDrives = new PriroRen.ToggleButton();
             this.label_OneDrive = new System.Windows.Forms.Label();
-            this.metroToggle_NP_Libraries = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_NP_Homegroup = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_NP_Network = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_NP_Libraries = new PriroRen.ToggleButton();
+            this.metroToggle_NP_Homegroup = new PriroRen.ToggleButton();
+            this.metroToggle_NP_Network = new PriroRen.ToggleButton();
             this.metroTabPage_TP = new System.Windows.Forms.TabPage();
             this.metroPanelTP = new System.Windows.Forms.Panel();
-            this.rpnlDataGridView = new PriroRen.Win10.Interface.Controls.RoundedPanel();
+            this.rpnlDataGridView = new PriroRen.RoundedPanel();
             this.dataGridView_TP_CustomFolders = new System.Windows.Forms.DataGridView();
             this.pictureBox_TP_Icon_Videos = new System.Windows.Forms.PictureBox();
-            this.line6 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line6 = new PriroRen.Line();
             this.pictureBox_TP_Icon_Pictures = new System.Windows.Forms.PictureBox();
             this.groupBox_FoldersThisPC2 = new System.Windows.Forms.Label();
             this.pictureBox_TP_Icon_Music = new System.Windows.Forms.PictureBox();
-            this.line5 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line5 = new PriroRen.Line();
             this.pictureBox_TP_Icon_Downloads = new System.Windows.Forms.PictureBox();
             this.groupBox_CustomFoldersThisPC2 = new System.Windows.Forms.Label();
             this.pictureBox_TP_Icon_Documents = new System.Windows.Forms.PictureBox();
             this.pictureBox_TP_Icon_Desktop = new System.Windows.Forms.PictureBox();
-            this.metroButton_TP_RemoveCustomFolder = new PriroRen.Win10.Interface.Controls.RoundedButton();
-            this.metroToggle_TP_Desktop = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroButton_TP_AddCustomFolder = new PriroRen.Win10.Interface.Controls.RoundedButton();
+            this.metroButton_TP_RemoveCustomFolder = new PriroRen.RoundedButton();
+            this.metroToggle_TP_Desktop = new PriroRen.ToggleButton();
+            this.metroButton_TP_AddCustomFolder = new PriroRen.RoundedButton();
             this.label_TP_Videos = new System.Windows.Forms.Label();
             this.label_TP_Pictures = new System.Windows.Forms.Label();
             this.label_TP_Desktop = new System.Windows.Forms.Label();
             this.label_TP_Music = new System.Windows.Forms.Label();
-            this.metroToggle_TP_Documents = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_TP_Documents = new PriroRen.ToggleButton();
             this.label_TP_Downloads = new System.Windows.Forms.Label();
-            this.metroToggle_TP_Downloads = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_TP_Downloads = new PriroRen.ToggleButton();
             this.label_TP_Documents = new System.Windows.Forms.Label();
-            this.metroToggle_TP_Music = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_TP_Videos = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_TP_Pictures = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_TP_Music = new PriroRen.ToggleButton();
+            this.metroToggle_TP_Videos = new PriroRen.ToggleButton();
+            this.metroToggle_TP_Pictures = new PriroRen.ToggleButton();
             this.metroTabPage_SF = new System.Windows.Forms.TabPage();
             this.metroPanelSF = new System.Windows.Forms.Panel();
-            this.line7 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line7 = new PriroRen.Line();
             this.groupBox_ShellFolders2 = new System.Windows.Forms.Label();
             this.pictureBox_SF_Icon_Videos = new System.Windows.Forms.PictureBox();
             this.pictureBox_SF_Icon_Pictures = new System.Windows.Forms.PictureBox();
-            this.metroLink_SF_Documents = new PriroRen.Win10.Interface.Controls.LinkEdit();
+            this.metroLink_SF_Documents = new PriroRen.LinkEdit();
             this.pictureBox_SF_Icon_Music = new System.Windows.Forms.PictureBox();
             this.label_SF_Documents = new System.Windows.Forms.Label();
             this.pictureBox_SF_Icon_Downloads = new System.Windows.Forms.PictureBox();
             this.label_SF_Downloads = new System.Windows.Forms.Label();
             this.pictureBox_SF_Icon_Documents = new System.Windows.Forms.PictureBox();
             this.label_SF_Music = new System.Windows.Forms.Label();
-            this.metroLink_SF_Videos = new PriroRen.Win10.Interface.Controls.LinkEdit();
+            this.metroLink_SF_Videos = new PriroRen.LinkEdit();
             this.label_SF_Pictures = new System.Windows.Forms.Label();
-            this.metroLink_SF_Pictures = new PriroRen.Win10.Interface.Controls.LinkEdit();
+            this.metroLink_SF_Pictures = new PriroRen.LinkEdit();
             this.label_SF_Videos = new System.Windows.Forms.Label();
-            this.metroLink_SF_Music = new PriroRen.Win10.Interface.Controls.LinkEdit();
-            this.metroLink_SF_Downloads = new PriroRen.Win10.Interface.Controls.LinkEdit();
+            this.metroLink_SF_Music = new PriroRen.LinkEdit();
+            this.metroLink_SF_Downloads = new PriroRen.LinkEdit();
             this.metroTabPage_TB = new System.Windows.Forms.TabPage();
             this.metroPanel15 = new System.Windows.Forms.Panel();
-            this.roundedPanel1 = new PriroRen.Win10.Interface.Controls.RoundedPanel();
+            this.roundedPanel1 = new PriroRen.RoundedPanel();
             this.label_TB_TaskView = new System.Windows.Forms.Label();
-            this.metroToggle_TB_TaskView = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_TB_TaskView = new PriroRen.ToggleButton();
             this.pictureBox_TB_Icon_TaskView = new System.Windows.Forms.PictureBox();
-            this.pnlCortana = new PriroRen.Win10.Interface.Controls.RoundedPanel();
-            this.metroRadioButton_TB_CortHide = new PriroRen.Win10.Interface.Controls.RadioButtonControl();
-            this.metroRadioButton_TB_CortSB = new PriroRen.Win10.Interface.Controls.RadioButtonControl();
-            this.metroRadioButton_TB_CortIcon = new PriroRen.Win10.Interface.Controls.RadioButtonControl();
-            this.line9 = new PriroRen.Win10.Interface.Controls.Line();
+            this.pnlCortana = new PriroRen.RoundedPanel();
+            this.metroRadioButton_TB_CortHide = new PriroRen.RadioButtonControl();
+            this.metroRadioButton_TB_CortSB = new PriroRen.RadioButtonControl();
+            this.metroRadioButton_TB_CortIcon = new PriroRen.RadioButtonControl();
+            this.line9 = new PriroRen.Line();
             this.groupBox_Cortana2 = new System.Windows.Forms.Label();
-            this.line8 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line8 = new PriroRen.Line();
             this.groupBox_TaskView2 = new System.Windows.Forms.Label();
             this.metroTabPage_CF = new System.Windows.Forms.TabPage();
             this.metroPanel17 = new System.Windows.Forms.Panel();
-            this.line4 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line4 = new PriroRen.Line();
             this.groupBox_ImportConf2 = new System.Windows.Forms.Label();
-            this.metroButton_CF_ImportConfFile = new PriroRen.Win10.Interface.Controls.RoundedButton();
+            this.metroButton_CF_ImportConfFile = new PriroRen.RoundedButton();
             this.label_ConfImportSF = new System.Windows.Forms.Label();
-            this.line3 = new PriroRen.Win10.Interface.Controls.Line();
+            this.line3 = new PriroRen.Line();
             this.label_ConfImportCF = new System.Windows.Forms.Label();
             this.groupBox_ExportConf2 = new System.Windows.Forms.Label();
-            this.metroToggle_CF_ImportShellFolders = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroButton_CF_ExportConfFile = new PriroRen.Win10.Interface.Controls.RoundedButton();
-            this.metroButton_CF_BrowseConfFile = new PriroRen.Win10.Interface.Controls.RoundedButton();
+            this.metroToggle_CF_ImportShellFolders = new PriroRen.ToggleButton();
+            this.metroButton_CF_ExportConfFile = new PriroRen.RoundedButton();
+            this.metroButton_CF_BrowseConfFile = new PriroRen.RoundedButton();
             this.label_ConfExportSF = new System.Windows.Forms.Label();
-            this.metroToggle_CF_ImportCustomFolders = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroButton_CF_ExportScript = new PriroRen.Win10.Interface.Controls.RoundedButton();
-            this.metroTextBox_CF_PathConfFile = new PriroRen.Win10.Interface.Controls.TextBoxControl();
+            this.metroToggle_CF_ImportCustomFolders = new PriroRen.ToggleButton();
+            this.metroButton_CF_ExportScript = new PriroRen.RoundedButton();
+            this.metroTextBox_CF_PathConfFile = new PriroRen.TextBoxControl();
             this.label_FileCF = new System.Windows.Forms.Label();
-            this.metroToggle_CF_ImportTaskbar = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_CF_ExportShellFolders = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_CF_ImportTaskbar = new PriroRen.ToggleButton();
+            this.metroToggle_CF_ExportShellFolders = new PriroRen.ToggleButton();
             this.label_ConfImportTB = new System.Windows.Forms.Label();
             this.label_ConfExportCF = new System.Windows.Forms.Label();
             this.label_ConfImportTP = new System.Windows.Forms.Label();
             this.label_ConfExportNP = new System.Windows.Forms.Label();
-            this.metroToggle_CF_ImportNavPane = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_CF_ExportCustomFolders = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_CF_ImportThisPC = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_CF_ExportNavPane = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_CF_ImportNavPane = new PriroRen.ToggleButton();
+            this.metroToggle_CF_ExportCustomFolders = new PriroRen.ToggleButton();
+            this.metroToggle_CF_ImportThisPC = new PriroRen.ToggleButton();
+            this.metroToggle_CF_ExportNavPane = new PriroRen.ToggleButton();
             this.label_ConfImportNP = new System.Windows.Forms.Label();
-            this.metroToggle_CF_ExportTaskbar = new PriroRen.Win10.Interface.Controls.ToggleButton();
-            this.metroToggle_CF_ExportThisPC = new PriroRen.Win10.Interface.Controls.ToggleButton();
+            this.metroToggle_CF_ExportTaskbar = new PriroRen.ToggleButton();
+            this.metroToggle_CF_ExportThisPC = new PriroRen.ToggleButton();
             this.label_ConfExportTB = new System.Windows.Forms.Label();
             this.label_ConfExportTP = new System.Windows.Forms.Label();
             this.pnlTabs.SuspendLayout();
@@ -1549,7 +1548,7 @@ namespace PriroRen
             // metroButton_TP_RemoveCustomFolder
             // 
             this.metroButton_TP_RemoveCustomFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.metroButton_TP_RemoveCustomFolder.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.Border;
+            this.metroButton_TP_RemoveCustomFolder.DrawMode = PriroRen.RoundedButton.RBDrawMode.Border;
             this.metroButton_TP_RemoveCustomFolder.Image = null;
             this.metroButton_TP_RemoveCustomFolder.Location = new System.Drawing.Point(470, 283);
             this.metroButton_TP_RemoveCustomFolder.Name = "metroButton_TP_RemoveCustomFolder";
@@ -1574,7 +1573,7 @@ namespace PriroRen
             // metroButton_TP_AddCustomFolder
             // 
             this.metroButton_TP_AddCustomFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.metroButton_TP_AddCustomFolder.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.Border;
+            this.metroButton_TP_AddCustomFolder.DrawMode = PriroRen.RoundedButton.RBDrawMode.Border;
             this.metroButton_TP_AddCustomFolder.Image = null;
             this.metroButton_TP_AddCustomFolder.Location = new System.Drawing.Point(470, 227);
             this.metroButton_TP_AddCustomFolder.Name = "metroButton_TP_AddCustomFolder";
@@ -2182,7 +2181,7 @@ namespace PriroRen
             // 
             // metroButton_CF_ImportConfFile
             // 
-            this.metroButton_CF_ImportConfFile.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.Border;
+            this.metroButton_CF_ImportConfFile.DrawMode = PriroRen.RoundedButton.RBDrawMode.Border;
             this.metroButton_CF_ImportConfFile.Image = null;
             this.metroButton_CF_ImportConfFile.Location = new System.Drawing.Point(389, 445);
             this.metroButton_CF_ImportConfFile.Name = "metroButton_CF_ImportConfFile";
@@ -2251,7 +2250,7 @@ namespace PriroRen
             // 
             // metroButton_CF_ExportConfFile
             // 
-            this.metroButton_CF_ExportConfFile.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.Border;
+            this.metroButton_CF_ExportConfFile.DrawMode = PriroRen.RoundedButton.RBDrawMode.Border;
             this.metroButton_CF_ExportConfFile.Image = null;
             this.metroButton_CF_ExportConfFile.Location = new System.Drawing.Point(389, 168);
             this.metroButton_CF_ExportConfFile.Name = "metroButton_CF_ExportConfFile";
@@ -2264,7 +2263,7 @@ namespace PriroRen
             // metroButton_CF_BrowseConfFile
             // 
             this.metroButton_CF_BrowseConfFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.metroButton_CF_BrowseConfFile.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.None;
+            this.metroButton_CF_BrowseConfFile.DrawMode = PriroRen.RoundedButton.RBDrawMode.None;
             this.metroButton_CF_BrowseConfFile.Image = null;
             this.metroButton_CF_BrowseConfFile.Location = new System.Drawing.Point(582, 303);
             this.metroButton_CF_BrowseConfFile.Name = "metroButton_CF_BrowseConfFile";
@@ -2300,7 +2299,7 @@ namespace PriroRen
             // metroButton_CF_ExportScript
             // 
             this.metroButton_CF_ExportScript.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.metroButton_CF_ExportScript.DrawMode = PriroRen.Win10.Interface.Controls.RoundedButton.RBDrawMode.Border;
+            this.metroButton_CF_ExportScript.DrawMode = PriroRen.RoundedButton.RBDrawMode.Border;
             this.metroButton_CF_ExportScript.Image = null;
             this.metroButton_CF_ExportScript.Location = new System.Drawing.Point(80, 168);
             this.metroButton_CF_ExportScript.Name = "metroButton_CF_ExportScript";

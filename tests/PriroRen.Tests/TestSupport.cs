@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+// The program keeps its state in statics (Program, the nav item list), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PriroRen.Tests
+{
+    /// <summary>
+    /// What the tests share. The test process runs with the HOME and MONO_REGISTRY_PATH that the
+    /// test project's runsettings give it, temporary folders, so Mono's registry here is never the
+    /// machine's; the static constructor refuses to go on otherwise.
+    /// </summary>
+    public static class TestSupport
+    {
+        public static readonly RegistryKey CurrentUser;
+        public static readonly RegistryKey LocalMachine;
+
+        static TestSupport()
+        {
+            foreach (string variable in new[] { "HOME", "MONO_REGISTRY_PATH" })
+            {
+                if (!(Environment.GetEnvironmentVariable(variable) ?? "").Contains("PriroRen.Tests-"))
+                    throw new InvalidOperationException(variable + " is not the tests' own folder: run the tests with dotnet test.");
+            }
+            CurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
+            LocalMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+        }
+
+        /// <summary>
+        /// Starts the program as Main does on a Windows whose product name is given, with an empty
+        /// registry: closes the forms of an earlier test, creates the main form through
+        /// Program.CreateMainForm and shows it, so that its Load runs.
+        /// </summary>
+        public static T Start<T>(string productName, params string[] args) where T : Form_Home_Base
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                form.Dispose();
+            Form_Home_Base.isHelpOpen = false;
+            Program._languageSelected = "En";
+            CurrentUser.DeleteSubKeyTree("SOFTWARE", false);
+            LocalMachine.DeleteSubKeyTree("SOFTWARE", false);
+            LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion").SetValue("ProductName", productName);
+
+            var mainForm = (T)Program.CreateMainForm(args);
+            mainForm.Show();
+            Application.DoEvents();
+            return mainForm;
+        }
+
+        /// <summary>
+        /// Runs the action as a user would who answers every modal window that opens meanwhile,
+        /// message boxes and the program's own dialogs, with the given result. Returns the windows
+        /// answered, in order.
+        /// </summary>
+        public static List<Form> Answering(DialogResult answer, Action action)
+        {
+            var answered = new List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        answered.Add(form);
+                        form.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return answered;
+        }
+
+        /// <summary>
+        /// Calls a method that is not public, such as a button's Click handler.
+        /// </summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo info = type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (info != null)
+                    return info.Invoke(target, args);
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        /// <summary>
+        /// Reads a field that is not public, such as a form's Functions_* helper.
+        /// </summary>
+        public static T Field<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+    }
+}
