@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -20,6 +23,8 @@ namespace PriroRen.Tests
     {
         public static readonly RegistryKey CurrentUser;
         public static readonly RegistryKey LocalMachine;
+        static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+        static Exception eventHandlerError;
 
         static TestSupport()
         {
@@ -30,6 +35,36 @@ namespace PriroRen.Tests
             }
             CurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
             LocalMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+
+            // What a window's event handler throws goes to Application.ThreadException, not to the
+            // test: it is kept, and fails the test that was running.
+            Application.ThreadException += (sender, e) => eventHandlerError = eventHandlerError ?? e.Exception;
+            var uiThread = new Thread(() => { foreach (Action work in uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+        }
+
+        /// <summary>
+        /// Runs a test's body on the one thread that all the program's windows of every test live
+        /// on, as they would in the program, and passes on what it throws.
+        /// </summary>
+        public static void OnUiThread(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                uiWork.Add(() =>
+                {
+                    eventHandlerError = null;
+                    try { body(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    if (error == null && eventHandlerError != null)
+                        error = ExceptionDispatchInfo.Capture(eventHandlerError);
+                    done.Set();
+                });
+                done.Wait();
+            }
+            error?.Throw();
         }
 
         /// <summary>
@@ -61,7 +96,7 @@ namespace PriroRen.Tests
         public static List<Form> Answering(DialogResult answer, Action action)
         {
             var answered = new List<Form>();
-            using (var timer = new Timer { Interval = 50 })
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
