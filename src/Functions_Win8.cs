@@ -1,0 +1,1007 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using PriroRen.Properties;
+using Microsoft.Win32;
+
+
+namespace PriroRen
+{
+    /// <summary>
+    /// Moves settings between the registry and the controls of Form_Home_Win8. Get_ methods read
+    /// into the controls and Set_ methods write the controls back. Nothing takes effect in the
+    /// shell until RestartExplorer runs.
+    /// </summary>
+    class Functions_Win8
+    {
+        #region Class variables
+        private Form_Home_Win8 _owner;
+        private string windowsVersion;
+        private RegistryFunctions regFunc = new RegistryFunctions();
+        private WindowsIcons winIco = new WindowsIcons();
+        /// <summary>
+        /// The 64-bit view makes a 32-bit build of this process read and write the same keys the
+        /// 64-bit shell uses, instead of the redirected 32-bit copies.
+        /// </summary>
+        private RegistryKey hKeyCurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
+        private RegistryKey hKeyLocalMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+
+        private String varKey_NavPane_NavigationPane = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Modules\GlobalSettings\Sizer";
+        private String varKey_NavPane_Favorites = @"SOFTWARE\Classes\CLSID\{323CA680-C24D-4099-B94D-446DD2D7249E}\ShellFolder";
+        private String varKey_NavPane_ThisPC = @"SOFTWARE\Classes\CLSID\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\ShellFolder";
+        private String varKey_NavPane_RemovablesDrives = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Desktop\NameSpace\DelegateFolders\{F5FB2C77-0E2F-4A16-A381-3E560C68BC83}";
+        private String varKey_NavPane_Libraries = @"SOFTWARE\Classes\CLSID\{031E4825-7B94-4dc3-B131-E946B44C8DD5}";
+        private String varKey_NavPane_Network = @"SOFTWARE\Classes\CLSID\{F02C1A0D-BE21-4350-88B0-7367FC96EF3C}\ShellFolder";
+        private String varKey_NavPane_HomeGroup = @"SOFTWARE\Classes\CLSID\{B4FB3F98-C1EA-428d-A78A-D1F5659CBA93}\ShellFolder";
+
+        /// <summary>
+        /// Each of the six folders is shown in This PC while its key exists under this HKLM
+        /// NameSpace key, and hidden while it does not; the keys hold no values.
+        /// </summary>
+        private String varKey_ThisPcFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace";
+        private String varKey_ThisPcFolders_Desktop = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{B4BFCC3A-DB2C-424C-B029-7FE99A87C641}";
+        private String varKey_ThisPcFolders_Documents = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{A8CDFF1C-4878-43be-B5FD-F8091C1C60D0}";
+        private String varKey_ThisPcFolders_Downloads = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{374DE290-123F-4565-9164-39C4925E467B}";
+        private String varKey_ThisPcFolders_Music = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{1CF1260C-4DD0-4ebb-811F-33C572699FDE}";
+        private String varKey_ThisPcFolders_Pictures = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{3ADD1653-EB32-4cb0-BBD7-DFA0ABB5ACCA}";
+        private String varKey_ThisPcFolders_Videos = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{A0953C92-50DC-43bf-BE83-3742FED03C9C}";
+
+        private String varKey_ShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders";
+        private String varKey_UserShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders";
+
+        /// <summary>
+        /// Several settings share the value name "Attributes" under different keys, so a value name
+        /// only identifies a setting together with its key.
+        /// </summary>
+        private String varValue_NavPane_NavigationPane = "PageSpaceControlSizer";
+        private String varValue_NavPane_Favorites = "Attributes";
+        private String varValue_NavPane_ThisPC = "Attributes";
+        private String varValue_NavPane_Libraries = "System.IsPinnedToNameSpaceTree";
+        private String varValue_NavPane_Network = "Attributes";
+        private String varValue_NavPane_HomeGroup = "Attributes";
+
+        /// <summary>
+        /// Each user folder has one value name, used both in User Shell Folders and in Shell
+        /// Folders. Downloads has no legacy name, so its name is a GUID.
+        /// </summary>
+        private String varValue_ShellFoldersLocation_Documents = "Personal";
+        private String varValue_ShellFoldersLocation_Downloads = "{374DE290-123F-4565-9164-39C4925E467B}";
+        private String varValue_ShellFoldersLocation_Music = "My Music";
+        private String varValue_ShellFoldersLocation_Pictures = "My Pictures";
+        private String varValue_ShellFoldersLocation_Videos = "My Video";
+
+        /// <summary>
+        /// Marker written as "CreatedBy" on every custom folder's CLSID and NameSpace keys.
+        /// Get_ThisPcCustomFolders_ListGUID recognises a custom folder only by an exact match with
+        /// this string, so changing it hides previously created folders from the list and from
+        /// removal. It is the same marker Functions_Win10 writes.
+        /// </summary>
+        private String createdBy = "Taltebex Consultants";
+        #endregion
+
+        #region Class properties
+        public Functions_Win8(Form_Home_Win8 owner)
+        {
+            this._owner = owner;
+            windowsVersion = (String)regFunc.ReadRegistryValue(hKeyLocalMachine,@"SOFTWARE\Microsoft\Windows NT\CurrentVersion", "ProductName");
+        }
+        #endregion
+
+        #region Initialize registry, form...
+        /// <summary>
+        /// Every default is written only where the value is missing, so an existing user choice is
+        /// never overwritten. That makes this method suitable for every start. Values and keys
+        /// under HKLM need write access to HKLM.
+        /// </summary>
+        public void InitializeRegistryKey()
+        {
+            Console.WriteLine("Initializing default values...");
+
+            //Set Favorites by default to show
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites))
+            {
+                Console.WriteLine("Display Favorites");
+                // This must be the same number Get_NavePaneShortcutsState treats as shown for
+                // Favorites.
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites, -1601175296, RegistryValueKind.DWord);
+            }
+
+            // A missing Attributes value already means shown (see Get_NavePaneShortcutsState), so
+            // this branch only logs and writes nothing.
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC))
+            {
+                Console.WriteLine("Display This PC");
+            }
+
+            //Set Libraries by default to hide
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries))
+            {
+                Console.WriteLine("Hide libraries");
+                // Libraries are read as shown only when the value is 1, so this 0 makes them start
+                // hidden, as Windows 8.1 has them.
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries, 0, RegistryValueKind.DWord);
+            }
+
+            //Set Network by default to show
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network))
+            {
+                Console.WriteLine("Display Network");
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network, -1341915036, RegistryValueKind.DWord);
+            }
+
+            //Set HomeGroup by default to show
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup))
+            {
+                Console.WriteLine("Display Homegroup");
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup, -1333526260, RegistryValueKind.DWord);
+            }
+
+            // Only the key's existence decides this entry, and nothing is created here, so on a
+            // fresh start removable drives stay as the machine has them.
+            if (regFunc.TestExistingKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives))
+            {
+                Console.WriteLine("Display Removable Drives");
+            }
+
+            // A missing folder key is how a folder is hidden, so it can be the user's choice and is
+            // left alone. Only when the NameSpace key itself is missing, as on a fresh registry,
+            // are the six keys created so the folders start shown.
+            if (!regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders))
+            {
+                Console.WriteLine("Display folders in This PC");
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Desktop);
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Documents);
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Downloads);
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Music);
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Pictures);
+                regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Videos);
+            }
+
+            Console.WriteLine("End of initializing.");
+        }
+
+        /// <summary>
+        /// The import toggles are always disabled; nothing in this class enables them.
+        /// </summary>
+        public void Set_Form()
+        {
+            _owner.Icon = Resources.LogoBBC_ICO;
+            _owner.Text = "PriroRen";
+            _owner.metroToggle_CF_ImportNavPane.Enabled = false;
+            _owner.metroToggle_CF_ImportThisPC.Enabled = false;
+            _owner.metroToggle_CF_ImportCustomFolders.Enabled = false;
+            _owner.metroToggle_CF_ImportShellFolders.Enabled = false;
+        }
+        #endregion
+
+        #region NavPane shortcuts
+        //Get states in configuration
+        public void Get_NavePaneShortcutsState()
+        {
+            //Favorites
+            if ((int)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites) == -1601175296)
+            {
+                // Favorites count as shown only for this exact number, the same one
+                // InitializeRegistryKey and RestoreDefaultConfiguration write. The hide value, or
+                // any other value, reads as hidden.
+                _owner.metroToggle_NP_Favorites.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_Favorites.Checked = false;
+            }
+
+            //This PC
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC))
+            {
+                // The test is inverted here: no Attributes value means This PC is shown. Any
+                // stored value, whatever its number, reads as hidden; this matches
+                // Set_NavePaneShortcutsState, which deletes the value to show and writes one to
+                // hide.
+                _owner.metroToggle_NP_ThisPC.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_ThisPC.Checked = false;
+            }
+
+            //General setting
+            if (Get_NavPaneState())
+            {
+                _owner.metroToggle_NP_NavPave.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_NavPave.Checked = false;
+            }
+
+            //User Libraries
+            if ((int)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries) == 1)
+            {
+                _owner.metroToggle_NP_Libraries.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_Libraries.Checked = false;
+            }
+
+            //Network
+            if ((int)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network) == -1341915036)
+            {
+                // Network and HomeGroup follow the Favorites rule: only the show number that
+                // InitializeRegistryKey and RestoreDefaultConfiguration write reads as shown.
+                _owner.metroToggle_NP_Network.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_Network.Checked = false;
+            }
+
+            //Homegroup
+            if ((int)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup) == -1333526260)
+            {
+                _owner.metroToggle_NP_Homegroup.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_Homegroup.Checked = false;
+            }
+
+            //Removable Drives
+            if (regFunc.TestExistingKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives))
+            {
+                _owner.metroToggle_NP_RemovDrives.Checked = true;
+            }
+            else
+            {
+                _owner.metroToggle_NP_RemovDrives.Checked = false;
+            }
+        }
+
+        //Set states from configuration
+        public void Set_NavePaneShortcutsState()
+        {
+            //Favorites
+            if (_owner.metroToggle_NP_Favorites.Checked)
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites, -1601175296, RegistryValueKind.DWord);
+            }
+            else
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites, -1455423232, RegistryValueKind.DWord);
+            }
+
+            //This PC
+            if (_owner.metroToggle_NP_ThisPC.Checked)
+            {
+                // Showing means removing the value, and it is removed only when present, which
+                // matches the presence test used when reading.
+                if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC))
+                {
+                    regFunc.DeleteRegistryValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC);
+                }
+            }
+            else
+            {
+                // Hides This PC. The read side only checks whether a value exists, never this
+                // number.
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC, -1332477684, RegistryValueKind.DWord);
+            }
+
+            //General setting
+            Set_NavPaneState(_owner.metroToggle_NP_NavPave.Checked);
+
+            //User Libraries
+            if (_owner.metroToggle_NP_Libraries.Checked)
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries, 1, RegistryValueKind.DWord);
+            }
+            else
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries, 0, RegistryValueKind.DWord);
+            }
+
+            //Network
+            if (_owner.metroToggle_NP_Network.Checked)
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network, -1341915036, RegistryValueKind.DWord);
+            }
+            else
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network, -1332477852, RegistryValueKind.DWord);
+            }
+
+            //HomeGroup
+            if (_owner.metroToggle_NP_Homegroup.Checked)
+            {
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup, -1333526260, RegistryValueKind.DWord);
+            }
+            else
+            {
+                // This is the same number written to hide This PC.
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup, -1332477684, RegistryValueKind.DWord);
+            }
+
+            //Removable Drives
+            if (_owner.metroToggle_NP_RemovDrives.Checked)
+            {
+                // Removable drives are controlled by the existence of a key under HKLM, not by a
+                // value. Showing creates the key and hiding deletes the whole key, so both need
+                // write access to HKLM.
+                regFunc.CreateKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives);
+            }
+            else
+            {
+                if (regFunc.TestExistingKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives))
+                {
+                    regFunc.DeleteRegistryKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives);
+                }
+            }
+        }
+
+        //Know if navigation pane is displayed by default
+        public bool Get_NavPaneState()
+        {
+            // Returns the state stored in byte index 4 of the sizer blob: 0 means off, any other
+            // value means on. A missing value, a null read or a blob of 4 bytes or fewer also
+            // counts as on.
+            if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane))
+            {
+                var varValue_NavPane_NavigationPane_AllValues = (byte[])regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane);
+
+                if (varValue_NavPane_NavigationPane_AllValues != null && varValue_NavPane_NavigationPane_AllValues.Length > 4)
+                {
+                    if (varValue_NavPane_NavigationPane_AllValues[4] == 0)
+                    {
+                        return false;
+                    }
+                    else
+                    {
+                        return true;
+                    }
+                }
+            }
+            return true;
+        }
+
+        //Set the navigation pane on or off
+        public void Set_NavPaneState(bool on)
+        {
+            // A missing value is created from the 16-byte template below. An existing value has
+            // only byte index 4 changed and every other byte is written back as stored. A stored
+            // blob of 4 bytes or fewer is written back unchanged.
+            if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane) == false)
+            {
+                //if value doesn't exist, create it with the default value, set to "off" if nav pane is not checked
+                byte[] varValue_NavPane_NavigationPane_NewValue = { 0xBE, 0x00, 0x00, 0x00, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xF3, 0x03, 0x00, 0x00 };
+                varValue_NavPane_NavigationPane_NewValue[4] = on ? (byte)1 : (byte)0;
+
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane, varValue_NavPane_NavigationPane_NewValue, RegistryValueKind.Binary);
+            }
+            else
+            {
+                //if value already exist in the registry, update bytes
+                var varValue_NavPane_NavigationPane_AllValues = (byte[])regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane);
+                if (varValue_NavPane_NavigationPane_AllValues.Length > 4) { varValue_NavPane_NavigationPane_AllValues[4] = on ? (byte)1 : (byte)0; }
+                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane, varValue_NavPane_NavigationPane_AllValues, RegistryValueKind.Binary);
+            }
+        }
+
+        //If no checkbox is checked, uncheck navigation pane checkbox
+        public void DisableNavPane()
+        {
+            // This only ever turns the navigation pane toggle off, never on.
+            if (!_owner.metroToggle_NP_Favorites.Checked
+                && !_owner.metroToggle_NP_ThisPC.Checked
+                && !_owner.metroToggle_NP_RemovDrives.Checked
+                && !_owner.metroToggle_NP_Libraries.Checked
+                && !_owner.metroToggle_NP_Homegroup.Checked
+                && !_owner.metroToggle_NP_Network.Checked)
+            {
+                _owner.metroToggle_NP_NavPave.Checked = false;
+            }
+        }
+
+        //If navigation pane is not shown, disable other checkboxes
+        public void CheckBoxState()
+        {
+            bool enabled = _owner.metroToggle_NP_NavPave.Checked;
+            _owner.metroToggle_NP_Favorites.Enabled = enabled;
+            _owner.metroToggle_NP_ThisPC.Enabled = enabled;
+            _owner.metroToggle_NP_Libraries.Enabled = enabled;
+            _owner.metroToggle_NP_Homegroup.Enabled = enabled;
+            _owner.metroToggle_NP_Network.Enabled = enabled;
+            _owner.metroToggle_NP_RemovDrives.Enabled = enabled;
+        }
+        #endregion
+
+        #region This PC icons
+        //Display folder in ThisPC
+        public void Get_ThisPcFoldersState()
+        {
+            // A folder's toggle is checked exactly while its key exists.
+            _owner.metroToggle_TP_Desktop.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Desktop);
+            _owner.metroToggle_TP_Documents.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Documents);
+            _owner.metroToggle_TP_Downloads.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Downloads);
+            _owner.metroToggle_TP_Music.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Music);
+            _owner.metroToggle_TP_Pictures.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Pictures);
+            _owner.metroToggle_TP_Videos.Checked = regFunc.TestExistingKey(hKeyLocalMachine, varKey_ThisPcFolders_Videos);
+        }
+
+        public void Set_ThisPcFoldersState()
+        {
+            // These keys live under HKLM, so they apply machine-wide and need write access to
+            // HKLM.
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Desktop, _owner.metroToggle_TP_Desktop.Checked);
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Documents, _owner.metroToggle_TP_Documents.Checked);
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Downloads, _owner.metroToggle_TP_Downloads.Checked);
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Music, _owner.metroToggle_TP_Music.Checked);
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Pictures, _owner.metroToggle_TP_Pictures.Checked);
+            Set_ThisPcFolderState(varKey_ThisPcFolders_Videos, _owner.metroToggle_TP_Videos.Checked);
+        }
+
+        /// <summary>
+        /// Showing creates the folder's key and hiding deletes it. The delete removes only a key
+        /// without subkeys; one with subkeys stays, and the folder stays shown.
+        /// </summary>
+        private void Set_ThisPcFolderState(String folderKey, bool show)
+        {
+            if (show)
+            {
+                regFunc.CreateKey(hKeyLocalMachine, folderKey);
+            }
+            else if (regFunc.TestExistingKey(hKeyLocalMachine, folderKey))
+            {
+                regFunc.DeleteRegistryKey(hKeyLocalMachine, folderKey);
+            }
+        }
+        #endregion
+
+        #region Custom folders  in This Pc
+        /// <summary>
+        /// Rebuilds columns and rows from scratch on every call, so the column indices stay fixed:
+        /// 0 icon, 1 name and path, 2 GUID, 3 icon spec. Columns 2 and 3 are hidden but still read;
+        /// RestoreDefaultConfiguration takes the GUID from Cells[2].
+        /// </summary>
+        public void FillDGV_ThiPcCustomFolders()
+        {
+            _owner.dataGridView_TP_CustomFolders.Columns.Clear();
+            _owner.dataGridView_TP_CustomFolders.Rows.Clear();
+
+            _owner.dataGridView_TP_CustomFolders.AutoGenerateColumns = false;
+            _owner.dataGridView_TP_CustomFolders.RowHeadersVisible = false;
+            _owner.dataGridView_TP_CustomFolders.MultiSelect = false;
+            _owner.dataGridView_TP_CustomFolders.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            _owner.dataGridView_TP_CustomFolders.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            _owner.dataGridView_TP_CustomFolders.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            _owner.dataGridView_TP_CustomFolders.AllowUserToAddRows = false;
+            _owner.dataGridView_TP_CustomFolders.ColumnHeadersVisible = false;
+            _owner.dataGridView_TP_CustomFolders.CellBorderStyle = DataGridViewCellBorderStyle.None;
+
+            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewImageColumn()
+            {
+                HeaderText = "Icon",
+                ReadOnly = true,
+                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
+                FillWeight = 34,
+            });
+            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            {
+                HeaderText = "Folder name",
+                ReadOnly = true,
+                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
+                FillWeight = 180,
+            });
+            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            {
+                HeaderText = "Folder GUID",
+                ReadOnly = true,
+                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
+                FillWeight = 20,
+            });
+            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            {
+                HeaderText = "Folder icon",
+                ReadOnly = true,
+                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
+                FillWeight = 20,
+            });
+
+            _owner.dataGridView_TP_CustomFolders.Columns[2].Visible = false;
+            _owner.dataGridView_TP_CustomFolders.Columns[3].Visible = false;
+
+            _owner.dataGridView_TP_CustomFolders.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
+
+            ArrayList list_GuidsFolder;
+            // In test mode no registry is read: three random GUIDs are listed with fixed text and
+            // shell32's icon 4, the same icon a failing row falls back to below.
+            if (!Program.TestMode)
+            {
+                list_GuidsFolder = Get_ThisPcCustomFolders_ListGUID();
+            }
+            else
+            {
+                list_GuidsFolder = new ArrayList()
+                {
+                    Guid.NewGuid().ToString(),
+                    Guid.NewGuid().ToString(),
+                    Guid.NewGuid().ToString()
+                };
+            }
+
+            foreach (String guid in list_GuidsFolder)
+            {
+                String[] folderInfos;
+                if (!Program.TestMode)
+                {
+                    folderInfos = Get_ThisPcCustomFolders_Infos(guid);
+                }
+                else
+                {
+                    folderInfos = new String[] { "folder name", "folder path", guid, Environment.SystemDirectory + @"\shell32.dll,4" };
+                }
+
+                Icon oIcon = null;
+                try
+                {
+                    // Same spec format as in AddCustomFolderThisPC: a path ending in ".ico" (any
+                    // case) is loaded as an icon file, otherwise it is split into "dll,index".
+                    // Math.Max keeps Substring valid for specs shorter than four characters. A
+                    // missing comma, a bad index or a null spec throws inside this try and falls
+                    // back to the default icon below.
+                    if (folderInfos[3].Substring(Math.Max(0, folderInfos[3].Length - 4)).ToLower() == ".ico")
+                    {
+                        oIcon = new Icon(folderInfos[3]);
+                    }
+                    else
+                    {
+                        string sDll = folderInfos[3].Split(',')[0];
+                        int intIconIndex = Int32.Parse(folderInfos[3].Split(',')[1]);
+                        IconExtractor myIconExtrator = new IconExtractor(sDll);
+                        oIcon = myIconExtrator.GetIcon(intIconIndex);
+                    }
+                }
+                catch (Exception e)
+                {
+                    // Each failing row shows its own message box, then gets icon index 4 of
+                    // shell32.dll. The row is still added, so the list keeps one row per custom
+                    // folder.
+                    MessageBox.Show(e.Message, "Custom folders - Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    IconExtractor myIconExtratorRegistry = new IconExtractor(Environment.SystemDirectory + @"\shell32.dll");
+                    oIcon = myIconExtratorRegistry.GetIcon(4);
+                }
+
+                // ToBitmap makes a separate bitmap, so the Icon can be disposed after the row is
+                // added while the grid keeps the image.
+                var image_Test = oIcon.ToBitmap();
+
+                // Name and path are joined by a newline; the wrap mode and AllCells row sizing set
+                // above show both lines.
+                _owner.dataGridView_TP_CustomFolders.Rows.Add(image_Test, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
+                oIcon.Dispose();
+            }
+        }
+
+        public void AddDGV_ThisPCCustomFolder(String folderName, String folderPath, String icon, Bitmap iconImg)
+        {
+            // The "B" format gives a braced GUID, the same form as the CLSID subkey names. Nothing
+            // is written to the registry here; the folder only joins the grid and the pending list
+            // until it is applied.
+            var guidRandomString = Guid.NewGuid();
+            var folderGUID = guidRandomString.ToString("B");
+
+            // AddCustomFolders reads entries by index in this order: {name, path, GUID, icon spec}.
+            _owner.customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
+
+            _owner.dataGridView_TP_CustomFolders.Rows.Add(iconImg, folderName + "\n" + folderPath, folderGUID, icon);
+            _owner.dataGridView_TP_CustomFolders.Refresh();
+        }
+
+        public void RemoveDGV_ThisPcCustomFolder(String folderGUID)
+        {
+            // The GUID is recorded as pending removal before the row goes. A folder added and
+            // then removed before applying ends up in both pending lists. Additions are applied
+            // before removals, so such a folder is created and then deleted again.
+            _owner.customFoldersRemoved.Add(folderGUID);   //add folder to list controls
+
+            try
+            {
+                // The row removed is the one holding the current cell, not the row found by
+                // folderGUID, so callers must pass the GUID of the selected row.
+                int rowIndex = _owner.dataGridView_TP_CustomFolders.CurrentCell.RowIndex;
+
+                if (rowIndex > -1)
+                {
+                    _owner.dataGridView_TP_CustomFolders.Rows.RemoveAt(rowIndex);
+                    _owner.dataGridView_TP_CustomFolders.Refresh();
+                }
+            }
+            catch (InvalidOperationException e)
+            {
+                MessageBox.Show("Unable to remove selected row : " + e);
+            }
+        }
+
+        /// <summary>
+        /// Each entry is a string array in the order written by AddDGV_ThisPCCustomFolder.
+        /// </summary>
+        public void AddCustomFolders(ArrayList customFoldersAdded)
+        {
+            foreach (String[] folder in customFoldersAdded)
+            {
+                AddCustomFolderThisPC(folder[0], folder[1], folder[2], folder[3]);
+            }
+        }
+
+        public void RemoveCustomFolders(ArrayList customFoldersRemoved)
+        {
+            foreach (String folderGUID in customFoldersRemoved)
+            {
+                DeleteCustomFolderThisPC(folderGUID);
+            }
+        }
+
+        public void FolderBrowser_LibrariesCustomFolders(LinkEdit linkPath)
+        {
+            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+            // The dialog starts at the link's current text, and the text changes only when the
+            // user confirms with OK.
+            folderBrowserDialog.SelectedPath = linkPath.Text;
+            DialogResult dialogResult = folderBrowserDialog.ShowDialog();
+            if (dialogResult == DialogResult.OK)
+            {
+                linkPath.Text = folderBrowserDialog.SelectedPath;
+            }
+        }
+        #endregion
+
+        #region Shell Folders location
+        /// <summary>
+        /// The paths come from Shell Folders, the expanded plain-string copy, not from User Shell
+        /// Folders. The links therefore show full paths without %USERPROFILE%.
+        /// </summary>
+        public void Get_ShellFoldersState()
+        {
+            //Documents
+            _owner.metroLink_SF_Documents.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Documents);
+
+            //Downloads
+            _owner.metroLink_SF_Downloads.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Downloads);
+
+            //Pictures
+            _owner.metroLink_SF_Pictures.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Pictures);
+
+            //Videos
+            _owner.metroLink_SF_Videos.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Videos);
+
+            //Music
+            _owner.metroLink_SF_Music.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Music);
+        }
+
+        public void Set_ShellFoldersState()
+        {
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, _owner.metroLink_SF_Documents.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, _owner.metroLink_SF_Downloads.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, _owner.metroLink_SF_Pictures.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, _owner.metroLink_SF_Videos.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Music, _owner.metroLink_SF_Music.Text);
+        }
+
+        /// <summary>
+        /// Writes the plain path to Shell Folders, which Get_ShellFoldersState reads back, and to
+        /// User Shell Folders, which the shell uses. In the latter the user profile part of the
+        /// path becomes %USERPROFILE%, so the entry keeps following the profile.
+        /// </summary>
+        private void Set_ShellFolderLocation(String valueName, String folderPath)
+        {
+            regFunc.WriteValue(hKeyCurrentUser, varKey_ShellFolders, valueName, folderPath, RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, varKey_UserShellFolders, valueName, folderPath.Replace(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), @"%USERPROFILE%"), RegistryValueKind.ExpandString);
+        }
+        #endregion
+
+        #region General
+        /// <summary>
+        /// Custom folders are added before removals so a folder in both lists is gone at the end.
+        /// The pending lists are cleared only after both passes, and the grid is rebuilt from the
+        /// registry so it shows what was actually written. Explorer is killed last, after every
+        /// write is in place.
+        /// </summary>
+        public void ApplyAll()
+        {
+            Set_NavePaneShortcutsState();
+            Set_ThisPcFoldersState();
+            AddCustomFolders(_owner.customFoldersAdded);
+            RemoveCustomFolders(_owner.customFoldersRemoved);
+            _owner.customFoldersAdded.Clear();
+            _owner.customFoldersRemoved.Clear();
+            FillDGV_ThiPcCustomFolders();
+            Set_ShellFoldersState();
+            RestartExplorer();
+        }
+
+        //Set icons
+        public void Set_Images()
+        {
+            // The ids are those Functions_Win10 uses for the same items; Favorites, which Windows
+            // 10 has not, gets imageres.dll's Favorites star. The This PC and Shell Folders rows
+            // share ids, so matching folders show the same image in both sections.
+            _owner.pictureBox_NP_Icon_NavPane.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 5359, 20);
+            _owner.pictureBox_NP_Icon_Favorites.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 1024, 20);
+            _owner.pictureBox_NP_Icon_ThisPC.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 109, 20);
+            _owner.pictureBox_NP_Icon_RemovDrives.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 35, 20);
+            _owner.pictureBox_NP_Icon_Libraries.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 5325, 20);
+            _owner.pictureBox_NP_Icon_Network.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 25, 20);
+            _owner.pictureBox_NP_Icon_Homegroup.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 1013, 20);
+
+            _owner.pictureBox_TP_Icon_Desktop.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 183, 20);
+            _owner.pictureBox_TP_Icon_Documents.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 112, 20);
+            _owner.pictureBox_TP_Icon_Downloads.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 184, 20);
+            _owner.pictureBox_TP_Icon_Music.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 108, 20);
+            _owner.pictureBox_TP_Icon_Pictures.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 113, 20);
+            _owner.pictureBox_TP_Icon_Videos.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 189, 20);
+
+            _owner.pictureBox_SF_Icon_Documents.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 112, 20);
+            _owner.pictureBox_SF_Icon_Downloads.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 184, 20);
+            _owner.pictureBox_SF_Icon_Music.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 108, 20);
+            _owner.pictureBox_SF_Icon_Pictures.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 113, 20);
+            _owner.pictureBox_SF_Icon_Videos.Image = winIco.GetIconBitmapFromGroup("imageres.dll", 189, 20);
+        }
+
+        //Remove custom folders in Navigation Pane
+        //Set navigation pane/Explorer to default
+        public void RestoreDefaultConfiguration()
+        {
+            // Writes the Windows 8.1 defaults unconditionally, over the user's choices: every
+            // navigation pane item shown but Libraries. Unlike InitializeRegistryKey, this also
+            // shows removable drives and the six This PC folders whatever their keys were.
+            Set_NavPaneState(true); //Turn on navigation pane
+
+            regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Favorites, varValue_NavPane_Favorites, -1601175296, RegistryValueKind.DWord);
+            if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC))
+            {
+                regFunc.DeleteRegistryValue(hKeyCurrentUser, varKey_NavPane_ThisPC, varValue_NavPane_ThisPC);
+            }
+            regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Libraries, varValue_NavPane_Libraries, 0, RegistryValueKind.DWord); //disabled by default
+            regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_Network, varValue_NavPane_Network, -1341915036, RegistryValueKind.DWord);
+            regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_HomeGroup, varValue_NavPane_HomeGroup, -1333526260, RegistryValueKind.DWord);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_NavPane_RemovablesDrives);
+
+            //This PC icons
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Desktop);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Documents);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Downloads);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Music);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Pictures);
+            regFunc.CreateKey(hKeyLocalMachine, varKey_ThisPcFolders_Videos);
+
+            // Only folders still shown in the grid are deleted, including rows added but not yet
+            // applied; their keys don't exist yet and are skipped by the existence tests. Rows
+            // already removed stay in customFoldersRemoved, which this method does not clear.
+            foreach (DataGridViewRow guid in _owner.dataGridView_TP_CustomFolders.Rows)
+            {
+                DeleteCustomFolderThisPC(guid.Cells[2].Value.ToString());
+            }
+            _owner.dataGridView_TP_CustomFolders.Rows.Clear();
+
+            //set shell folder location - Create folder if needed - default
+            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, "Documents");
+            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, "Downloads");
+            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, "Pictures");
+            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, "Videos");
+            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Music, "Music");
+        }
+
+        /// <summary>
+        /// Points one shell folder back at its default folder under the user profile. The folder
+        /// is created if it's missing, so the registry never points at a folder that doesn't
+        /// exist.
+        /// </summary>
+        private void Restore_ShellFolderLocation(String valueName, String folderName)
+        {
+            string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\" + folderName;
+            if (!Directory.Exists(folderPath))
+            {
+                Directory.CreateDirectory(folderPath);
+            }
+            Set_ShellFolderLocation(valueName, folderPath);
+        }
+        #endregion
+
+        //Restart explorer.exe using processes
+        public void RestartExplorer()
+        {
+            Process[] Proc;
+            // Every process named explorer is killed and nothing here starts a new one.
+            Proc = Process.GetProcessesByName("explorer");
+            foreach (Process SingleProc in Proc)
+            {
+                SingleProc.Kill();
+            }
+        }
+
+        public String Get_WindowsVersion()
+        {
+            return windowsVersion;
+        }
+
+        #region Credits
+        public void EasterEgg()
+        { MessageBox.Show("Developped by Jane Doe\nEmail: jane.doe@example.com\nTaltebex Consultants Ltd" +
+              "\nBirmingham 2016", "Credits", MessageBoxButtons.OK, MessageBoxIcon.Information); }
+        #endregion
+
+        #region Custom folders in This PC
+        /// <summary>
+        /// Scans every subkey of the current user's Classes\CLSID and keeps only those whose
+        /// CreatedBy equals the marker. Each subkey costs up to two registry reads.
+        /// </summary>
+        public ArrayList Get_ThisPcCustomFolders_ListGUID() //list GUID folders
+        {
+            ArrayList listGUID = new ArrayList();
+            RegistryKey keyListGUIDsFolders = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Classes\CLSID", true);
+
+            foreach (String guidsFolders in keyListGUIDsFolders.GetSubKeyNames()) //all subkeys in key CLSID
+            {
+                if (regFunc.TestExistingValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guidsFolders, "CreatedBy")
+                && (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guidsFolders, "CreatedBy") == createdBy) // is a custom folder
+                {
+                    listGUID.Add(guidsFolders);
+                }
+            }
+
+            return listGUID;
+        }
+
+        public String[] Get_ThisPcCustomFolders_Infos(String guid) //folder infos
+        {
+            // The order {name, path, GUID, icon spec} matches the pending-add entries and the grid
+            // columns; FillDGV_ThiPcCustomFolders reads it by index.
+            String[] folderInformations =
+            {
+                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid, ""),
+                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid, "InfoTip"),
+                guid,
+                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid + @"\DefaultIcon", "")
+            };
+
+            return folderInformations;
+        }
+
+        /// <summary>
+        /// Returns the first custom folder whose stored path equals folderPath, ignoring case, or
+        /// null when none matches.
+        /// </summary>
+        public String Get_ThisPcCustomFolder_GUID(String folderPath)
+        {
+            foreach (String guid in Get_ThisPcCustomFolders_ListGUID())
+            {
+                if (string.Compare(Get_ThisPcCustomFolders_Infos(guid)[1], folderPath, true) == 0)
+                {
+                    return guid;
+                }
+            }
+            return null;
+        }
+
+        public void AddCustomFolderThisPC(String folderName, String folderPath, String folderGUID, String icon)
+        {
+            // If a custom folder with the same path (matched case-insensitively on InfoTip)
+            // already exists, its GUID is reused. Adding the same folder twice then rewrites one
+            // set of keys instead of creating a second entry. The grid row keeps the GUID
+            // generated in AddDGV_ThisPCCustomFolder until the grid is reloaded from the registry.
+            String findGuid = Get_ThisPcCustomFolder_GUID(folderPath);
+            if (!string.IsNullOrEmpty(findGuid))
+            {
+                folderGUID = findGuid;
+            }
+
+            // The NameSpace key under MyComputer places the folder in This PC, and the CLSID key
+            // beside it describes the folder. Both use the same GUID and both carry the CreatedBy
+            // marker.
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID);
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID);
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\DefaultIcon");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 1 general");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 2 customize");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 3 sharing");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 4 security");
+            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder");
+
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID, "CreatedBy", createdBy, RegistryValueKind.String);
+
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "", folderName, RegistryValueKind.String);
+            // This marker is what Get_ThisPcCustomFolders_ListGUID checks; without it the folder
+            // is no longer listed or removable from the grid.
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "CreatedBy", createdBy, RegistryValueKind.String);
+            // InfoTip holds the folder path, and it is the only place the path is kept.
+            // Get_ThisPcCustomFolder_GUID matches on it and DeleteCustomFolderThisPC reads it to
+            // find the Desktop.ini, so both depend on this value staying the plain path.
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "InfoTip", folderPath, RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "{305ca226-d286-468e-b848-2b2e8e697b74} 2", -1, RegistryValueKind.DWord);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "DescriptionID", 3, RegistryValueKind.DWord);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "System.IsPinnedtoNameSpaceTree", 1, RegistryValueKind.DWord); //move the custom folder in the tree namespace (to pin it in Navigation pane)
+
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\DefaultIcon", "", icon, RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32", "", "shdocvw.dll", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32", "ThreadingModel", "Both", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance", "CLSID", "{0afaced1-e828-11d1-9187-b532f1e9575d}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag", "Attributes", 21, RegistryValueKind.DWord);
+            // The Target is stored as an expandable string, so environment variables in the chosen
+            // path are expanded when it is read.
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag", "Target", folderPath, RegistryValueKind.ExpandString);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 1 general", "", @"{21b22460-3aea-1069-a2dc-08002b30309d}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 2 customize", "", @"{ef43ecfe-2ab9-4632-bf21-58909dd177f0}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 3 sharing", "", @"{f81e9010-6ea4-11ce-a7ff-00aa003ca9f6}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 4 security", "", @"{1f2e5c40-9550-11ce-99d2-00aa006e086c}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "Attributes", -260046771, RegistryValueKind.DWord);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "WantsFORPARSING", "", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "HideAsDeletePerUser", "", RegistryValueKind.String);
+
+            //Custom folder and desktop.ini are used to successfully change icon of custom folders
+            if (File.Exists(folderPath + @"\Desktop.ini"))
+            {
+                // Desktop.ini is reset to Normal first because a previous run left it Hidden and
+                // System. File.WriteAllLines cannot overwrite a hidden file and would throw.
+                File.SetAttributes(folderPath + @"\Desktop.ini", FileAttributes.Normal);  //change attribute to normal for modification
+            }
+            // An icon spec ending in ".ico" is a plain icon file and uses index 0. Anything else
+            // is taken as "path,index", for example "shell32.dll,4" becomes IconFile=shell32.dll
+            // and IconIndex=4; Path.GetExtension on such a spec returns ".dll,4". A spec without a
+            // comma throws here, after all the registry keys are already written.
+            string[] notepadDesktopIni;
+            if (Path.GetExtension(icon).ToLower() == ".ico")
+            {
+                notepadDesktopIni = new string[] { "[.ShellClassInfo]", "IconResource=" + icon, "IconFile=" + icon, "IconIndex=0" };
+            }
+            else
+            {
+                notepadDesktopIni = new string[] { "[.ShellClassInfo]", "IconResource=" + icon, "IconFile=" + icon.Split(',')[0], "IconIndex=" + icon.Split(',')[1] };
+            }
+            File.WriteAllLines(folderPath + @"\Desktop.ini", notepadDesktopIni); // notepad desktop.ini
+            // Hidden and System are added after the content is written; the write itself needs
+            // the Normal attribute set above.
+            File.SetAttributes(folderPath + @"\Desktop.ini", File.GetAttributes(folderPath + @"\Desktop.ini") | FileAttributes.Hidden | FileAttributes.System); //file desktop.ini hidden and system file
+        }
+
+        public void DeleteCustomFolderThisPC(String folderGUID)
+        {
+            // The path must be read before the CLSID key is deleted below, because InfoTip is
+            // stored inside that key. That is why Desktop.ini goes first and the registry keys
+            // last.
+            String folderPath = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "InfoTip");
+
+            //Delete Desktop.ini file if exist
+            if (File.Exists(folderPath + @"\Desktop.ini"))
+            {
+                File.SetAttributes(folderPath + @"\Desktop.ini", FileAttributes.Normal);  //change attribute to normal for modification
+                File.Delete(folderPath + @"\Desktop.ini"); //delete file after changing attributes
+            }
+
+            // DeleteSubKeyTree removes each key with all its subkeys. Each is called only after
+            // the key is confirmed to exist.
+            RegistryKey keyMyComputer = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace", true);
+            RegistryKey keyCLSID = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Classes\CLSID", true);
+
+            //Delete my computer registry key
+            if (regFunc.TestExistingKey(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID))
+            {
+                keyMyComputer.DeleteSubKeyTree(folderGUID);
+            }
+
+            //Delete CLSID registry key
+            if (regFunc.TestExistingKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID))
+            {
+                keyCLSID.DeleteSubKeyTree(folderGUID);
+            }
+        }
+        #endregion
+    }
+}
