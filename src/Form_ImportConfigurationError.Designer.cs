@@ -103,8 +103,8 @@ namespace PriroRen
             this.Form_Label.Size = new System.Drawing.Size(172, 21);
             this.Form_Label.TabIndex = 7;
             this.Form_Label.Text = "Import configuration error";
-            this.Form_Label.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form_Label_MouseDown);
-            this.Form_Label.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form_Label_MouseMove);
+            this.Form_Label.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_TitleBar_MouseDown);
+            this.Form_Label.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel_TitleBar_MouseMove);
             // 
             // Form_Icon
             // 
@@ -115,8 +115,8 @@ namespace PriroRen
             this.Form_Icon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.Form_Icon.TabIndex = 6;
             this.Form_Icon.TabStop = false;
-            this.Form_Icon.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form_Icon_MouseDown);
-            this.Form_Icon.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form_Icon_MouseMove);
+            this.Form_Icon.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_TitleBar_MouseDown);
+            this.Form_Icon.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel_TitleBar_MouseMove);
             // 
             // Form_Close
             // 

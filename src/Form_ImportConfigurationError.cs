@@ -19,6 +19,10 @@ namespace PriroRen
             this.Icon = Properties.Resources.LogoBBC_ICO;
         }
 
+        /// <summary>
+        /// The title bar, its label and its icon share these two handlers. Each control records
+        /// and reads the press point in its own coordinates.
+        /// </summary>
         private void panel_TitleBar_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
@@ -33,7 +37,6 @@ namespace PriroRen
         {
             if (e.Button == MouseButtons.Left)
             {
-                // Each title-bar control records and reads this point in its own coordinates.
                 PanelMouseDownLocation = e.Location;
             }
         }
@@ -41,40 +44,6 @@ namespace PriroRen
         private void Form_Close_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void Form_Label_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.Left = (e.X + this.Left) - (PanelMouseDownLocation.X);
-                this.Top = (e.Y + this.Top) - (PanelMouseDownLocation.Y);
-            }
-        }
-
-        private void Form_Label_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                PanelMouseDownLocation = e.Location;
-            }
-        }
-
-        private void Form_Icon_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.Left = (e.X + this.Left) - (PanelMouseDownLocation.X);
-                this.Top = (e.Y + this.Top) - (PanelMouseDownLocation.Y);
-            }
-        }
-
-        private void Form_Icon_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                PanelMouseDownLocation = e.Location;
-            }
         }
     }
 }

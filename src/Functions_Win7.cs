@@ -468,7 +468,7 @@ namespace PriroRen
 
             ArrayList list_GuidsFolder;
             // In test mode no registry is read: three random GUIDs are listed with fixed text and
-            // a local icon path.
+            // shell32's icon 4, the same icon a failing row falls back to below.
             if (!Program.TestMode)
             {
                 list_GuidsFolder = Get_ThisPcCustomFolders_ListGUID();
@@ -492,7 +492,7 @@ namespace PriroRen
                 }
                 else
                 {
-                    folderInfos = new String[] { "folder name", "folder path", guid, @"d:\Work\Dev\ExplorerCustomizer\PriroRen\PriroRen\LogoBBC_ICO.ico" };
+                    folderInfos = new String[] { "folder name", "folder path", guid, Environment.SystemDirectory + @"\shell32.dll,4" };
                 }
 
                 Icon oIcon = null;

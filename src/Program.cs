@@ -8,7 +8,7 @@ namespace PriroRen
 {
     /// <summary>
     /// Start of the program. The main form follows the Windows product name unless a command line
-    /// switch forces one; a forced form or test mode only shows, it writes nothing.
+    /// switch forces one; a forced form or test mode shows the settings but applies no change.
     /// </summary>
     public static class Program
     {

@@ -74,8 +74,13 @@ namespace PriroRen.Tests
         /// </summary>
         public static T Start<T>(string productName, params string[] args) where T : Form_Home_Base
         {
+            // Closing them may still paint a control whose parent is gone: that is not the
+            // program's doing, and is not kept as an error of this test.
+            Exception earlierError = eventHandlerError;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 form.Dispose();
+            Application.DoEvents();
+            eventHandlerError = earlierError;
             Form_Home_Base.isHelpOpen = false;
             Program._languageSelected = "En";
             CurrentUser.DeleteSubKeyTree("SOFTWARE", false);
