@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using static PriroRen.Configuration_Win7;
 
 
 namespace PriroRen
@@ -27,11 +28,6 @@ namespace PriroRen
         /// </summary>
         private String varKey_Explorer = @"HKCU\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer";
         private String varKey_CLSID = @"HKCU\SOFTWARE\Classes\CLSID\";
-        /// <summary>
-        /// Must equal Functions_Win10's createdBy marker, or the folders a script creates are not
-        /// listed as custom folders.
-        /// </summary>
-        private String createdBy = "Taltebex Consultants";
         #endregion
 
         #region Class properties
@@ -194,38 +190,7 @@ namespace PriroRen
             //Custom folders in This PC
             if (_owner.metroToggle_CF_ExportCustomFolders.Checked)
             {
-                String[] tabs = { "tab 1 general", "tab 2 customize", "tab 3 sharing", "tab 4 security" };
-                String[] tabsCLSID = { "{21b22460-3aea-1069-a2dc-08002b30309d}", "{ef43ecfe-2ab9-4632-bf21-58909dd177f0}", "{f81e9010-6ea4-11ce-a7ff-00aa003ca9f6}", "{1f2e5c40-9550-11ce-99d2-00aa006e086c}" };
-                foreach (DataGridViewRow row in _owner.dataGridView_TP_CustomFolders.Rows)
-                {
-                    // Each row's own GUID is used; AddCustomFolderThisPC would reuse the GUID of a
-                    // folder with the same path, which only the target machine knows.
-                    String[] nameAndPath = row.Cells[1].Value.ToString().Split('\n');
-                    String folderCLSID = varKey_CLSID + row.Cells[2].Value;
-                    batch.Add(RegAdd(varKey_Explorer + @"\MyComputer\NameSpace\" + row.Cells[2].Value, "CreatedBy", "REG_SZ", createdBy));
-                    batch.Add(RegAdd(folderCLSID, "", "REG_SZ", nameAndPath[0]));
-                    batch.Add(RegAdd(folderCLSID, "CreatedBy", "REG_SZ", createdBy));
-                    batch.Add(RegAdd(folderCLSID, "InfoTip", "REG_SZ", nameAndPath[1]));
-                    batch.Add(RegAdd(folderCLSID, "{305ca226-d286-468e-b848-2b2e8e697b74} 2", -1));
-                    batch.Add(RegAdd(folderCLSID, "DescriptionID", 3));
-                    batch.Add(RegAdd(folderCLSID, "System.IsPinnedtoNameSpaceTree", 1));
-                    batch.Add(RegAdd(folderCLSID + @"\DefaultIcon", "", "REG_SZ", row.Cells[3].Value.ToString()));
-                    batch.Add(RegAdd(folderCLSID + @"\InProcServer32", "", "REG_SZ", "shdocvw.dll"));
-                    batch.Add(RegAdd(folderCLSID + @"\InProcServer32", "ThreadingModel", "REG_SZ", "Both"));
-                    batch.Add(RegAdd(folderCLSID + @"\Instance", "CLSID", "REG_SZ", "{0afaced1-e828-11d1-9187-b532f1e9575d}"));
-                    batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag", "Attributes", 21));
-                    batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag", "Target", "REG_EXPAND_SZ", nameAndPath[1]));
-                    // AddCustomFolderThisPC creates the tab keys under ShellEx empty and writes
-                    // their values under InitPropertyBag; the script does the same.
-                    for (int i = 0; i < tabs.Length; i++)
-                    {
-                        batch.Add(RegAdd(folderCLSID + @"\ShellEx\PropertySheetHandlers\" + tabs[i]));
-                        batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag\" + tabs[i], "", "REG_SZ", tabsCLSID[i]));
-                    }
-                    batch.Add(RegAdd(folderCLSID + @"\ShellFolder", "Attributes", -260046771));
-                    batch.Add(RegAdd(folderCLSID + @"\ShellFolder", "WantsFORPARSING", "REG_SZ", ""));
-                    batch.Add(RegAdd(folderCLSID + @"\ShellFolder", "HideAsDeletePerUser", "REG_SZ", ""));
-                }
+                batch.AddRange(CustomFolders_BATCH(_owner.dataGridView_TP_CustomFolders));
             }
 
             //Shell folders
@@ -263,37 +228,6 @@ namespace PriroRen
             batch.Add("start explorer.exe");
             // cmd reads batch files with Windows line ends.
             return String.Join("\r\n", batch) + "\r\n";
-        }
-
-        /// <summary>
-        /// A reg add line. Without a value name it only creates the key; an empty value name is
-        /// the key's default value. Every % of the data is doubled so that cmd writes it as it
-        /// is (the %USERPROFILE% of User Shell Folders) instead of expanding it.
-        /// </summary>
-        private String RegAdd(String key, String valueName = null, String type = null, String data = null)
-        {
-            String line = "reg add \"" + key + "\"";
-            if (valueName != null)
-            {
-                line += (valueName == "" ? " /ve" : " /v \"" + valueName + "\"") + " /t " + type + " /d \"" + data.Replace("%", "%%") + "\"";
-            }
-            return line + " /f";
-        }
-
-        /// <summary>
-        /// A REG_DWORD, written in hex as the unsigned number, so -1 is 0xffffffff.
-        /// </summary>
-        private String RegAdd(String key, String valueName, int value)
-        {
-            return RegAdd(key, valueName, "REG_DWORD", "0x" + ((uint)value).ToString("x8"));
-        }
-
-        /// <summary>
-        /// A reg delete line for the value, or for the whole key when no value name is given.
-        /// </summary>
-        private String RegDelete(String key, String valueName = null)
-        {
-            return "reg delete \"" + key + "\"" + (valueName == null ? "" : " /v \"" + valueName + "\"") + " /f";
         }
         #endregion
 
@@ -426,7 +360,7 @@ namespace PriroRen
                 String errorText = "";
                 if (errorCustomFolders.Count != 0) { errorText += Languages_Win10.set_CustomFoldersImportTextError(errorCustomFolders); }
                 if (errorShellFolders.Count != 0) { errorText += Languages_Win10.set_ShellFoldersImportTextError(errorShellFolders); }
-                Show_ImportConfigurationError(errorText);
+                Show_ImportConfigurationError(_owner, errorText);
             }
         }
 
@@ -450,35 +384,8 @@ namespace PriroRen
             {
                 reason = e.Message;
             }
-            Show_ImportConfigurationError("<b>" + WebUtility.HtmlEncode(path) + "</b><br>" + WebUtility.HtmlEncode(reason));
+            Show_ImportConfigurationError(_owner, "<b>" + WebUtility.HtmlEncode(path) + "</b><br>" + WebUtility.HtmlEncode(reason));
             return null;
-        }
-
-        /// <summary>
-        /// Shows the HTML errorText in Form_ImportConfigurationError, modal over the form.
-        /// </summary>
-        private void Show_ImportConfigurationError(String errorText)
-        {
-            Form_ImportConfigurationError errorForm = new Form_ImportConfigurationError();
-            Languages_Common.set_ImportConfigurationError(errorForm, Program._languageSelected);
-            errorForm.webBrowser_Error.DocumentText = errorText;
-            errorForm.ShowDialog(_owner);
-        }
-
-        /// <summary>
-        /// True when the drive of path does not exist on this computer; the folder is then added
-        /// to errorList as {name, path, drive}, the entries Languages_Win10's import error texts
-        /// take. An empty or missing path has no drive either (GetPathRoot refuses an empty one).
-        /// </summary>
-        private bool Is_DriveMissing(ArrayList errorList, String name, String path)
-        {
-            String drive = String.IsNullOrEmpty(path) ? path : Path.GetPathRoot(path);
-            if (Directory.Exists(drive))
-            {
-                return false;
-            }
-            errorList.Add(new String[] { name, path, drive });
-            return true;
         }
         #endregion
     }
