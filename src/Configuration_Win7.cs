@@ -32,8 +32,8 @@ namespace PriroRen
         private static String varKey_Explorer = @"HKCU\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer";
         private static String varKey_CLSID = @"HKCU\SOFTWARE\Classes\CLSID\";
         /// <summary>
-        /// Must equal the createdBy marker of Functions_Win7, Functions_Win8 and Functions_Win10, or
-        /// the folders a script creates are not listed as custom folders.
+        /// Must equal the createdBy marker of Functions_Win7 (which Functions_Win8 uses) and
+        /// Functions_Win10, or the folders a script creates are not listed as custom folders.
         /// </summary>
         private static String createdBy = "Taltebex Consultants";
         #endregion
@@ -192,8 +192,8 @@ namespace PriroRen
         }
 
         /// <summary>
-        /// The reg lines of AddCustomFolderThisPC, the same in Functions_Win7, Functions_Win8 and
-        /// Functions_Win10, for each row of a custom folder grid. Each row's own GUID is used; AddCustomFolderThisPC
+        /// The reg lines of AddCustomFolderThisPC, the same in Functions_Win7 (which Functions_Win8
+        /// uses) and Functions_Win10, for each row of a custom folder grid. Each row's own GUID is used; AddCustomFolderThisPC
         /// would reuse the GUID of a folder with the same path, which only the target machine
         /// knows.
         /// </summary>
@@ -344,7 +344,7 @@ namespace PriroRen
                 {
                     // A folder whose path is already a custom folder is left as it is.
                     if (Is_DriveMissing(errorCustomFolders, customFolder.CustomFolderName, customFolder.CustomFolderPath)
-                        || function.Get_ThisPcCustomFolder_GUID(customFolder.CustomFolderPath) != null)
+                        || Functions_Win7.Get_ThisPcCustomFolder_GUID(customFolder.CustomFolderPath) != null)
                     {
                         continue;
                     }

@@ -93,8 +93,8 @@ namespace PriroRen
 
         /// <summary>
         /// Builds a batch script whose reg lines write what Functions_Win8's Set_ methods and
-        /// AddCustomFolderThisPC write for the controls' current state, then restarts Explorer.
-        /// The Desktop.ini that gives a custom folder its icon is not part of it.
+        /// Functions_Win7's AddCustomFolderThisPC write for the controls' current state, then
+        /// restarts Explorer. The Desktop.ini that gives a custom folder its icon is not part of it.
         /// </summary>
         public String Configuration_Export_BATCH()
         {
@@ -234,7 +234,7 @@ namespace PriroRen
                 {
                     // A folder whose path is already a custom folder is left as it is.
                     if (Is_DriveMissing(errorCustomFolders, customFolder.CustomFolderName, customFolder.CustomFolderPath)
-                        || function.Get_ThisPcCustomFolder_GUID(customFolder.CustomFolderPath) != null)
+                        || Functions_Win7.Get_ThisPcCustomFolder_GUID(customFolder.CustomFolderPath) != null)
                     {
                         continue;
                     }

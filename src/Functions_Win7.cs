@@ -13,23 +13,25 @@ namespace PriroRen
     /// <summary>
     /// Moves settings between the registry and the controls of Form_Home_Win7. Get_ methods read
     /// into the controls and Set_ methods write the controls back. Nothing takes effect in the
-    /// shell until RestartExplorer runs.
+    /// shell until RestartExplorer runs. Its static members serve Functions_Win8 too: Windows 8
+    /// keeps its custom folders, navigation pane switch and shell folder locations as Windows 7
+    /// does, and fills and edits the same custom folder grid.
     /// </summary>
     class Functions_Win7
     {
         #region Class variables
         private Form_Home_Win7 _owner;
         private string windowsVersion;
-        private RegistryFunctions regFunc = new RegistryFunctions();
+        private static RegistryFunctions regFunc = new RegistryFunctions();
         private WindowsIcons winIco = new WindowsIcons();
         /// <summary>
         /// The 64-bit view makes a 32-bit build of this process read and write the same keys the
         /// 64-bit shell uses, instead of the redirected 32-bit copies.
         /// </summary>
-        private RegistryKey hKeyCurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
+        private static RegistryKey hKeyCurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
         private RegistryKey hKeyLocalMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
 
-        private String varKey_NavPane_NavigationPane = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Modules\GlobalSettings\Sizer";
+        private static String varKey_NavPane_NavigationPane = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Modules\GlobalSettings\Sizer";
         private String varKey_NavPane_Favorites = @"SOFTWARE\Classes\CLSID\{323CA680-C24D-4099-B94D-446DD2D7249E}\ShellFolder";
         /// <summary>
         /// Computer is the item Windows 10 calls This PC, under the same CLSID.
@@ -40,14 +42,14 @@ namespace PriroRen
         private String varKey_NavPane_Network = @"SOFTWARE\Classes\CLSID\{F02C1A0D-BE21-4350-88B0-7367FC96EF3C}\ShellFolder";
         private String varKey_NavPane_HomeGroup = @"SOFTWARE\Classes\CLSID\{B4FB3F98-C1EA-428d-A78A-D1F5659CBA93}\ShellFolder";
 
-        private String varKey_ShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders";
-        private String varKey_UserShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders";
+        private static String varKey_ShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders";
+        private static String varKey_UserShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders";
 
         /// <summary>
         /// Several settings share the value name "Attributes" under different keys, so a value name
         /// only identifies a setting together with its key.
         /// </summary>
-        private String varValue_NavPane_NavigationPane = "PageSpaceControlSizer";
+        private static String varValue_NavPane_NavigationPane = "PageSpaceControlSizer";
         private String varValue_NavPane_Favorites = "Attributes";
         private String varValue_NavPane_Computer = "Attributes";
         private String varValue_NavPane_Libraries = "System.IsPinnedToNameSpaceTree";
@@ -58,11 +60,11 @@ namespace PriroRen
         /// Each user folder has one value name, used both in User Shell Folders and in Shell
         /// Folders. Downloads has no legacy name, so its name is a GUID.
         /// </summary>
-        private String varValue_ShellFoldersLocation_Documents = "Personal";
-        private String varValue_ShellFoldersLocation_Downloads = "{374DE290-123F-4565-9164-39C4925E467B}";
-        private String varValue_ShellFoldersLocation_Music = "My Music";
-        private String varValue_ShellFoldersLocation_Pictures = "My Pictures";
-        private String varValue_ShellFoldersLocation_Videos = "My Video";
+        private static String varValue_ShellFoldersLocation_Documents = "Personal";
+        private static String varValue_ShellFoldersLocation_Downloads = "{374DE290-123F-4565-9164-39C4925E467B}";
+        private static String varValue_ShellFoldersLocation_Music = "My Music";
+        private static String varValue_ShellFoldersLocation_Pictures = "My Pictures";
+        private static String varValue_ShellFoldersLocation_Videos = "My Video";
 
         /// <summary>
         /// Marker written as "CreatedBy" on every custom folder's CLSID and NameSpace keys.
@@ -70,7 +72,7 @@ namespace PriroRen
         /// this string, so changing it hides previously created folders from the list and from
         /// removal. It is the same marker Functions_Win10 writes.
         /// </summary>
-        private String createdBy = "Taltebex Consultants";
+        private static String createdBy = "Taltebex Consultants";
         #endregion
 
         #region Class properties
@@ -323,7 +325,7 @@ namespace PriroRen
         }
 
         //Know if navigation pane is displayed by default
-        public bool Get_NavPaneState()
+        public static bool Get_NavPaneState()
         {
             // Returns the state stored in byte index 4 of the sizer blob: 0 means off, any other
             // value means on. A missing value, a null read or a blob of 4 bytes or fewer also
@@ -348,7 +350,7 @@ namespace PriroRen
         }
 
         //Set the navigation pane on or off
-        public void Set_NavPaneState(bool on)
+        public static void Set_NavPaneState(bool on)
         {
             // A missing value is created from the 16-byte template below. An existing value has
             // only byte index 4 changed and every other byte is written back as stored. A stored
@@ -412,48 +414,53 @@ namespace PriroRen
         #endregion
 
         #region Custom folders in Computer
+        public void FillDGV_ThiPcCustomFolders()
+        {
+            FillDGV_ThiPcCustomFolders(_owner.dataGridView_TP_CustomFolders);
+        }
+
         /// <summary>
         /// Rebuilds columns and rows from scratch on every call, so the column indices stay fixed:
         /// 0 icon, 1 name and path, 2 GUID, 3 icon spec. Columns 2 and 3 are hidden but still read;
         /// RestoreDefaultConfiguration and the form's remove button take the GUID from Cells[2].
         /// </summary>
-        public void FillDGV_ThiPcCustomFolders()
+        public static void FillDGV_ThiPcCustomFolders(DataGridView grid)
         {
-            _owner.dataGridView_TP_CustomFolders.Columns.Clear();
-            _owner.dataGridView_TP_CustomFolders.Rows.Clear();
+            grid.Columns.Clear();
+            grid.Rows.Clear();
 
-            _owner.dataGridView_TP_CustomFolders.AutoGenerateColumns = false;
-            _owner.dataGridView_TP_CustomFolders.RowHeadersVisible = false;
-            _owner.dataGridView_TP_CustomFolders.MultiSelect = false;
-            _owner.dataGridView_TP_CustomFolders.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            _owner.dataGridView_TP_CustomFolders.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
-            _owner.dataGridView_TP_CustomFolders.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            _owner.dataGridView_TP_CustomFolders.AllowUserToAddRows = false;
-            _owner.dataGridView_TP_CustomFolders.ColumnHeadersVisible = false;
-            _owner.dataGridView_TP_CustomFolders.CellBorderStyle = DataGridViewCellBorderStyle.None;
+            grid.AutoGenerateColumns = false;
+            grid.RowHeadersVisible = false;
+            grid.MultiSelect = false;
+            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            grid.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            grid.AllowUserToAddRows = false;
+            grid.ColumnHeadersVisible = false;
+            grid.CellBorderStyle = DataGridViewCellBorderStyle.None;
 
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewImageColumn()
+            grid.Columns.Add(new DataGridViewImageColumn()
             {
                 HeaderText = "Icon",
                 ReadOnly = true,
                 AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
                 FillWeight = 34,
             });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            grid.Columns.Add(new DataGridViewTextBoxColumn()
             {
                 HeaderText = "Folder name",
                 ReadOnly = true,
                 AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
                 FillWeight = 180,
             });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            grid.Columns.Add(new DataGridViewTextBoxColumn()
             {
                 HeaderText = "Folder GUID",
                 ReadOnly = true,
                 AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
                 FillWeight = 20,
             });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
+            grid.Columns.Add(new DataGridViewTextBoxColumn()
             {
                 HeaderText = "Folder icon",
                 ReadOnly = true,
@@ -461,10 +468,10 @@ namespace PriroRen
                 FillWeight = 20,
             });
 
-            _owner.dataGridView_TP_CustomFolders.Columns[2].Visible = false;
-            _owner.dataGridView_TP_CustomFolders.Columns[3].Visible = false;
+            grid.Columns[2].Visible = false;
+            grid.Columns[3].Visible = false;
 
-            _owner.dataGridView_TP_CustomFolders.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
+            grid.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
 
             ArrayList list_GuidsFolder;
             // In test mode no registry is read: three random GUIDs are listed with fixed text and
@@ -500,8 +507,9 @@ namespace PriroRen
                 {
                     // Same spec format as in AddCustomFolderThisPC: a path ending in ".ico" (any
                     // case) is loaded as an icon file, otherwise it is split into "dll,index".
-                    // A missing comma, a bad index or a null spec throws inside this try and
-                    // falls back to the default icon below.
+                    // Math.Max keeps Substring valid for specs shorter than four characters. A
+                    // missing comma, a bad index or a null spec throws inside this try and falls
+                    // back to the default icon below.
                     if (folderInfos[3].Substring(Math.Max(0, folderInfos[3].Length - 4)).ToLower() == ".ico")
                     {
                         oIcon = new Icon(folderInfos[3]);
@@ -530,43 +538,53 @@ namespace PriroRen
 
                 // Name and path are joined by a newline; the wrap mode and AllCells row sizing set
                 // above show both lines.
-                _owner.dataGridView_TP_CustomFolders.Rows.Add(image_Folder, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
+                grid.Rows.Add(image_Folder, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
                 oIcon.Dispose();
             }
         }
 
         public void AddDGV_ThisPCCustomFolder(String folderName, String folderPath, String icon, Bitmap iconImg)
         {
+            AddDGV_ThisPCCustomFolder(_owner.dataGridView_TP_CustomFolders, _owner.customFoldersAdded, folderName, folderPath, icon, iconImg);
+        }
+
+        public static void AddDGV_ThisPCCustomFolder(DataGridView grid, ArrayList customFoldersAdded, String folderName, String folderPath, String icon, Bitmap iconImg)
+        {
             // The "B" format gives a braced GUID, the same form as the CLSID subkey names. Nothing
             // is written to the registry here; the folder only joins the grid and the pending list
-            // until the Computer page or ApplyAll commits it.
+            // until the Computer (This PC) page or ApplyAll commits it.
             var guidRandomString = Guid.NewGuid();
             var folderGUID = guidRandomString.ToString("B");
 
             // AddCustomFolders reads entries by index in this order: {name, path, GUID, icon spec}.
-            _owner.customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
+            customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
 
-            _owner.dataGridView_TP_CustomFolders.Rows.Add(iconImg, folderName + "\n" + folderPath, folderGUID, icon);
-            _owner.dataGridView_TP_CustomFolders.Refresh();
+            grid.Rows.Add(iconImg, folderName + "\n" + folderPath, folderGUID, icon);
+            grid.Refresh();
         }
 
         public void RemoveDGV_ThisPcCustomFolder(String folderGUID)
         {
+            RemoveDGV_ThisPcCustomFolder(_owner.dataGridView_TP_CustomFolders, _owner.customFoldersRemoved, folderGUID);
+        }
+
+        public static void RemoveDGV_ThisPcCustomFolder(DataGridView grid, ArrayList customFoldersRemoved, String folderGUID)
+        {
             // The GUID is recorded as pending removal before the row goes. A folder added and
             // then removed before applying ends up in both pending lists. The adds run before the
             // removes, so such a folder is created and then deleted again.
-            _owner.customFoldersRemoved.Add(folderGUID);   //add folder to list controls
+            customFoldersRemoved.Add(folderGUID);   //add folder to list controls
 
             try
             {
                 // The row removed is the one holding the current cell, not the row found by
                 // folderGUID, so callers must pass the GUID of the selected row.
-                int rowIndex = _owner.dataGridView_TP_CustomFolders.CurrentCell.RowIndex;
+                int rowIndex = grid.CurrentCell.RowIndex;
 
                 if (rowIndex > -1)
                 {
-                    _owner.dataGridView_TP_CustomFolders.Rows.RemoveAt(rowIndex);
-                    _owner.dataGridView_TP_CustomFolders.Refresh();
+                    grid.Rows.RemoveAt(rowIndex);
+                    grid.Refresh();
                 }
             }
             catch (InvalidOperationException e)
@@ -602,6 +620,15 @@ namespace PriroRen
 
         public void FolderBrowser_LibrariesCustomFolders(LinkEdit linkPath)
         {
+            Browse_Folder(linkPath);
+        }
+
+        /// <summary>
+        /// Has a name of its own because a static member cannot share the name and parameters of
+        /// FolderBrowser_LibrariesCustomFolders, which the forms call on their Functions object.
+        /// </summary>
+        public static void Browse_Folder(LinkEdit linkPath)
+        {
             FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
             // The dialog starts at the link's current text, and the text changes only when the
             // user confirms with OK.
@@ -615,35 +642,45 @@ namespace PriroRen
         #endregion
 
         #region Shell Folders location
+        public void Get_ShellFoldersState()
+        {
+            Get_ShellFoldersState(_owner.metroLink_SF_Documents, _owner.metroLink_SF_Downloads, _owner.metroLink_SF_Pictures, _owner.metroLink_SF_Videos, _owner.metroLink_SF_Music);
+        }
+
         /// <summary>
         /// The paths come from Shell Folders, the expanded plain-string copy, not from User Shell
         /// Folders. The links therefore show full paths without %USERPROFILE%.
         /// </summary>
-        public void Get_ShellFoldersState()
+        public static void Get_ShellFoldersState(LinkEdit documents, LinkEdit downloads, LinkEdit pictures, LinkEdit videos, LinkEdit music)
         {
             //Documents
-            _owner.metroLink_SF_Documents.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Documents);
+            documents.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Documents);
 
             //Downloads
-            _owner.metroLink_SF_Downloads.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Downloads);
+            downloads.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Downloads);
 
             //Pictures
-            _owner.metroLink_SF_Pictures.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Pictures);
+            pictures.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Pictures);
 
             //Videos
-            _owner.metroLink_SF_Videos.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Videos);
+            videos.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Videos);
 
             //Music
-            _owner.metroLink_SF_Music.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Music);
+            music.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Music);
         }
 
         public void Set_ShellFoldersState()
         {
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, _owner.metroLink_SF_Documents.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, _owner.metroLink_SF_Downloads.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, _owner.metroLink_SF_Pictures.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, _owner.metroLink_SF_Videos.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Music, _owner.metroLink_SF_Music.Text);
+            Set_ShellFoldersState(_owner.metroLink_SF_Documents, _owner.metroLink_SF_Downloads, _owner.metroLink_SF_Pictures, _owner.metroLink_SF_Videos, _owner.metroLink_SF_Music);
+        }
+
+        public static void Set_ShellFoldersState(LinkEdit documents, LinkEdit downloads, LinkEdit pictures, LinkEdit videos, LinkEdit music)
+        {
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, documents.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, downloads.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, pictures.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, videos.Text);
+            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Music, music.Text);
         }
 
         /// <summary>
@@ -651,7 +688,7 @@ namespace PriroRen
         /// Get_ShellFoldersState reads back, and an expandable string to User Shell Folders, where
         /// a path under the user profile starts with %USERPROFILE% instead.
         /// </summary>
-        private void Set_ShellFolderLocation(String varValue_ShellFoldersLocation, String folderPath)
+        public static void Set_ShellFolderLocation(String varValue_ShellFoldersLocation, String folderPath)
         {
             regFunc.WriteValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation, folderPath, RegistryValueKind.String);
             if (folderPath.Contains(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile)))
@@ -662,6 +699,32 @@ namespace PriroRen
             else
             {
                 regFunc.WriteValue(hKeyCurrentUser, varKey_UserShellFolders, varValue_ShellFoldersLocation, folderPath, RegistryValueKind.ExpandString);
+            }
+        }
+
+        /// <summary>
+        /// Points the five shell folders back at their default folders under the user profile.
+        /// A default folder is created if it's missing, so the registry never points at a folder
+        /// that doesn't exist.
+        /// </summary>
+        public static void Restore_ShellFoldersLocation()
+        {
+            String[,] defaultShellFolders =
+            {
+                { varValue_ShellFoldersLocation_Documents, "Documents" },
+                { varValue_ShellFoldersLocation_Downloads, "Downloads" },
+                { varValue_ShellFoldersLocation_Pictures, "Pictures" },
+                { varValue_ShellFoldersLocation_Videos, "Videos" },
+                { varValue_ShellFoldersLocation_Music, "Music" }
+            };
+            for (int i = 0; i < defaultShellFolders.GetLength(0); i++)
+            {
+                string folderPath2 = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\" + defaultShellFolders[i, 1];
+                if (!Directory.Exists(folderPath2))
+                {
+                    Directory.CreateDirectory(folderPath2);
+                }
+                Set_ShellFolderLocation(defaultShellFolders[i, 0], folderPath2);
             }
         }
         #endregion
@@ -736,25 +799,7 @@ namespace PriroRen
             _owner.dataGridView_TP_CustomFolders.Rows.Clear();
 
             //set shell folder location - Create folder if needed - default
-            // The default folder under the profile is created if it's missing, so the registry
-            // never points at a folder that doesn't exist.
-            String[,] defaultShellFolders =
-            {
-                { varValue_ShellFoldersLocation_Documents, "Documents" },
-                { varValue_ShellFoldersLocation_Downloads, "Downloads" },
-                { varValue_ShellFoldersLocation_Pictures, "Pictures" },
-                { varValue_ShellFoldersLocation_Videos, "Videos" },
-                { varValue_ShellFoldersLocation_Music, "Music" }
-            };
-            for (int i = 0; i < defaultShellFolders.GetLength(0); i++)
-            {
-                string folderPath2 = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\" + defaultShellFolders[i, 1];
-                if (!Directory.Exists(folderPath2))
-                {
-                    Directory.CreateDirectory(folderPath2);
-                }
-                Set_ShellFolderLocation(defaultShellFolders[i, 0], folderPath2);
-            }
+            Restore_ShellFoldersLocation();
         }
         #endregion
 
@@ -786,7 +831,7 @@ namespace PriroRen
         /// Scans every subkey of the current user's Classes\CLSID and keeps only those whose
         /// CreatedBy equals the marker. Each subkey costs up to two registry reads.
         /// </summary>
-        public ArrayList Get_ThisPcCustomFolders_ListGUID() //list GUID folders
+        public static ArrayList Get_ThisPcCustomFolders_ListGUID() //list GUID folders
         {
             ArrayList listGUID = new ArrayList();
             // InitializeRegistryKey writes under Classes\CLSID, so this key exists by the time
@@ -805,7 +850,7 @@ namespace PriroRen
             return listGUID;
         }
 
-        public String[] Get_ThisPcCustomFolders_Infos(String guid) //folder infos
+        public static String[] Get_ThisPcCustomFolders_Infos(String guid) //folder infos
         {
             // The order {name, path, GUID, icon spec} matches the pending-add entries and the grid
             // columns; FillDGV_ThiPcCustomFolders reads it by index.
@@ -824,7 +869,7 @@ namespace PriroRen
         /// Returns the first custom folder whose stored path equals folderPath, ignoring case, or
         /// null when none matches.
         /// </summary>
-        public String Get_ThisPcCustomFolder_GUID(String folderPath)
+        public static String Get_ThisPcCustomFolder_GUID(String folderPath)
         {
             ArrayList listGUID = Get_ThisPcCustomFolders_ListGUID();
 
@@ -840,20 +885,21 @@ namespace PriroRen
             return null;
         }
 
-        public void AddCustomFolderThisPC(String folderName, String folderPath, String folderGUID, String icon)
+        public static void AddCustomFolderThisPC(String folderName, String folderPath, String folderGUID, String icon)
         {
             // If a custom folder with the same path (matched case-insensitively on InfoTip)
             // already exists, its GUID is reused. Adding the same folder twice then rewrites one
-            // set of keys instead of creating a second entry.
+            // set of keys instead of creating a second entry. The grid row keeps the GUID
+            // generated in AddDGV_ThisPCCustomFolder until the grid is reloaded from the registry.
             String findGuid = Get_ThisPcCustomFolder_GUID(folderPath);
             if (!string.IsNullOrEmpty(findGuid))
             {
                 folderGUID = findGuid;
             }
 
-            // The NameSpace key under MyComputer places the folder in Computer, and the CLSID key
-            // beside it describes the folder. Both use the same GUID and both carry the CreatedBy
-            // marker.
+            // The NameSpace key under MyComputer places the folder in Computer (This PC on
+            // Windows 8), and the CLSID key beside it describes the folder. Both use the same GUID
+            // and both carry the CreatedBy marker.
             regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID);
             regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID);
             regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\DefaultIcon");
@@ -925,7 +971,7 @@ namespace PriroRen
             System.IO.File.SetAttributes(folderPath + @"\Desktop.ini", System.IO.File.GetAttributes(folderPath + @"\Desktop.ini") | FileAttributes.System); //file desktop.ini set as system file
         }
 
-        public void DeleteCustomFolderThisPC(String folderGUID)
+        public static void DeleteCustomFolderThisPC(String folderGUID)
         {
             // The path must be read before the CLSID key is deleted below, because InfoTip is
             // stored inside that key. That is why Desktop.ini goes first and the registry keys

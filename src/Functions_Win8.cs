@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using PriroRen.Properties;
 using Microsoft.Win32;
+using static PriroRen.Functions_Win7;
 
 
 namespace PriroRen
@@ -13,7 +13,9 @@ namespace PriroRen
     /// <summary>
     /// Moves settings between the registry and the controls of Form_Home_Win8. Get_ methods read
     /// into the controls and Set_ methods write the controls back. Nothing takes effect in the
-    /// shell until RestartExplorer runs.
+    /// shell until RestartExplorer runs. What Windows 8 shares with Windows 7 (the custom folders
+    /// in the registry and in the grid, the navigation pane switch and the shell folder
+    /// locations) comes from Functions_Win7's static members.
     /// </summary>
     class Functions_Win8
     {
@@ -29,7 +31,6 @@ namespace PriroRen
         private RegistryKey hKeyCurrentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
         private RegistryKey hKeyLocalMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
 
-        private String varKey_NavPane_NavigationPane = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Modules\GlobalSettings\Sizer";
         private String varKey_NavPane_Favorites = @"SOFTWARE\Classes\CLSID\{323CA680-C24D-4099-B94D-446DD2D7249E}\ShellFolder";
         private String varKey_NavPane_ThisPC = @"SOFTWARE\Classes\CLSID\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\ShellFolder";
         private String varKey_NavPane_RemovablesDrives = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Desktop\NameSpace\DelegateFolders\{F5FB2C77-0E2F-4A16-A381-3E560C68BC83}";
@@ -49,37 +50,15 @@ namespace PriroRen
         private String varKey_ThisPcFolders_Pictures = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{3ADD1653-EB32-4cb0-BBD7-DFA0ABB5ACCA}";
         private String varKey_ThisPcFolders_Videos = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\{A0953C92-50DC-43bf-BE83-3742FED03C9C}";
 
-        private String varKey_ShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders";
-        private String varKey_UserShellFolders = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders";
-
         /// <summary>
         /// Several settings share the value name "Attributes" under different keys, so a value name
         /// only identifies a setting together with its key.
         /// </summary>
-        private String varValue_NavPane_NavigationPane = "PageSpaceControlSizer";
         private String varValue_NavPane_Favorites = "Attributes";
         private String varValue_NavPane_ThisPC = "Attributes";
         private String varValue_NavPane_Libraries = "System.IsPinnedToNameSpaceTree";
         private String varValue_NavPane_Network = "Attributes";
         private String varValue_NavPane_HomeGroup = "Attributes";
-
-        /// <summary>
-        /// Each user folder has one value name, used both in User Shell Folders and in Shell
-        /// Folders. Downloads has no legacy name, so its name is a GUID.
-        /// </summary>
-        private String varValue_ShellFoldersLocation_Documents = "Personal";
-        private String varValue_ShellFoldersLocation_Downloads = "{374DE290-123F-4565-9164-39C4925E467B}";
-        private String varValue_ShellFoldersLocation_Music = "My Music";
-        private String varValue_ShellFoldersLocation_Pictures = "My Pictures";
-        private String varValue_ShellFoldersLocation_Videos = "My Video";
-
-        /// <summary>
-        /// Marker written as "CreatedBy" on every custom folder's CLSID and NameSpace keys.
-        /// Get_ThisPcCustomFolders_ListGUID recognises a custom folder only by an exact match with
-        /// this string, so changing it hides previously created folders from the list and from
-        /// removal. It is the same marker Functions_Win10 writes.
-        /// </summary>
-        private String createdBy = "Taltebex Consultants";
         #endregion
 
         #region Class properties
@@ -342,54 +321,6 @@ namespace PriroRen
             }
         }
 
-        //Know if navigation pane is displayed by default
-        public bool Get_NavPaneState()
-        {
-            // Returns the state stored in byte index 4 of the sizer blob: 0 means off, any other
-            // value means on. A missing value, a null read or a blob of 4 bytes or fewer also
-            // counts as on.
-            if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane))
-            {
-                var varValue_NavPane_NavigationPane_AllValues = (byte[])regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane);
-
-                if (varValue_NavPane_NavigationPane_AllValues != null && varValue_NavPane_NavigationPane_AllValues.Length > 4)
-                {
-                    if (varValue_NavPane_NavigationPane_AllValues[4] == 0)
-                    {
-                        return false;
-                    }
-                    else
-                    {
-                        return true;
-                    }
-                }
-            }
-            return true;
-        }
-
-        //Set the navigation pane on or off
-        public void Set_NavPaneState(bool on)
-        {
-            // A missing value is created from the 16-byte template below. An existing value has
-            // only byte index 4 changed and every other byte is written back as stored. A stored
-            // blob of 4 bytes or fewer is written back unchanged.
-            if (regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane) == false)
-            {
-                //if value doesn't exist, create it with the default value, set to "off" if nav pane is not checked
-                byte[] varValue_NavPane_NavigationPane_NewValue = { 0xBE, 0x00, 0x00, 0x00, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xF3, 0x03, 0x00, 0x00 };
-                varValue_NavPane_NavigationPane_NewValue[4] = on ? (byte)1 : (byte)0;
-
-                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane, varValue_NavPane_NavigationPane_NewValue, RegistryValueKind.Binary);
-            }
-            else
-            {
-                //if value already exist in the registry, update bytes
-                var varValue_NavPane_NavigationPane_AllValues = (byte[])regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane);
-                if (varValue_NavPane_NavigationPane_AllValues.Length > 4) { varValue_NavPane_NavigationPane_AllValues[4] = on ? (byte)1 : (byte)0; }
-                regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane, varValue_NavPane_NavigationPane_AllValues, RegistryValueKind.Binary);
-            }
-        }
-
         //If no checkbox is checked, uncheck navigation pane checkbox
         public void DisableNavPane()
         {
@@ -461,168 +392,19 @@ namespace PriroRen
         #endregion
 
         #region Custom folders  in This Pc
-        /// <summary>
-        /// Rebuilds columns and rows from scratch on every call, so the column indices stay fixed:
-        /// 0 icon, 1 name and path, 2 GUID, 3 icon spec. Columns 2 and 3 are hidden but still read;
-        /// RestoreDefaultConfiguration takes the GUID from Cells[2].
-        /// </summary>
         public void FillDGV_ThiPcCustomFolders()
         {
-            _owner.dataGridView_TP_CustomFolders.Columns.Clear();
-            _owner.dataGridView_TP_CustomFolders.Rows.Clear();
-
-            _owner.dataGridView_TP_CustomFolders.AutoGenerateColumns = false;
-            _owner.dataGridView_TP_CustomFolders.RowHeadersVisible = false;
-            _owner.dataGridView_TP_CustomFolders.MultiSelect = false;
-            _owner.dataGridView_TP_CustomFolders.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            _owner.dataGridView_TP_CustomFolders.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
-            _owner.dataGridView_TP_CustomFolders.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            _owner.dataGridView_TP_CustomFolders.AllowUserToAddRows = false;
-            _owner.dataGridView_TP_CustomFolders.ColumnHeadersVisible = false;
-            _owner.dataGridView_TP_CustomFolders.CellBorderStyle = DataGridViewCellBorderStyle.None;
-
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewImageColumn()
-            {
-                HeaderText = "Icon",
-                ReadOnly = true,
-                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
-                FillWeight = 34,
-            });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
-            {
-                HeaderText = "Folder name",
-                ReadOnly = true,
-                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
-                FillWeight = 180,
-            });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
-            {
-                HeaderText = "Folder GUID",
-                ReadOnly = true,
-                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
-                FillWeight = 20,
-            });
-            _owner.dataGridView_TP_CustomFolders.Columns.Add(new DataGridViewTextBoxColumn()
-            {
-                HeaderText = "Folder icon",
-                ReadOnly = true,
-                AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
-                FillWeight = 20,
-            });
-
-            _owner.dataGridView_TP_CustomFolders.Columns[2].Visible = false;
-            _owner.dataGridView_TP_CustomFolders.Columns[3].Visible = false;
-
-            _owner.dataGridView_TP_CustomFolders.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
-
-            ArrayList list_GuidsFolder;
-            // In test mode no registry is read: three random GUIDs are listed with fixed text and
-            // shell32's icon 4, the same icon a failing row falls back to below.
-            if (!Program.TestMode)
-            {
-                list_GuidsFolder = Get_ThisPcCustomFolders_ListGUID();
-            }
-            else
-            {
-                list_GuidsFolder = new ArrayList()
-                {
-                    Guid.NewGuid().ToString(),
-                    Guid.NewGuid().ToString(),
-                    Guid.NewGuid().ToString()
-                };
-            }
-
-            foreach (String guid in list_GuidsFolder)
-            {
-                String[] folderInfos;
-                if (!Program.TestMode)
-                {
-                    folderInfos = Get_ThisPcCustomFolders_Infos(guid);
-                }
-                else
-                {
-                    folderInfos = new String[] { "folder name", "folder path", guid, Environment.SystemDirectory + @"\shell32.dll,4" };
-                }
-
-                Icon oIcon = null;
-                try
-                {
-                    // Same spec format as in AddCustomFolderThisPC: a path ending in ".ico" (any
-                    // case) is loaded as an icon file, otherwise it is split into "dll,index".
-                    // Math.Max keeps Substring valid for specs shorter than four characters. A
-                    // missing comma, a bad index or a null spec throws inside this try and falls
-                    // back to the default icon below.
-                    if (folderInfos[3].Substring(Math.Max(0, folderInfos[3].Length - 4)).ToLower() == ".ico")
-                    {
-                        oIcon = new Icon(folderInfos[3]);
-                    }
-                    else
-                    {
-                        string sDll = folderInfos[3].Split(',')[0];
-                        int intIconIndex = Int32.Parse(folderInfos[3].Split(',')[1]);
-                        IconExtractor myIconExtrator = new IconExtractor(sDll);
-                        oIcon = myIconExtrator.GetIcon(intIconIndex);
-                    }
-                }
-                catch (Exception e)
-                {
-                    // Each failing row shows its own message box, then gets icon index 4 of
-                    // shell32.dll. The row is still added, so the list keeps one row per custom
-                    // folder.
-                    MessageBox.Show(e.Message, "Custom folders - Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    IconExtractor myIconExtratorRegistry = new IconExtractor(Environment.SystemDirectory + @"\shell32.dll");
-                    oIcon = myIconExtratorRegistry.GetIcon(4);
-                }
-
-                // ToBitmap makes a separate bitmap, so the Icon can be disposed after the row is
-                // added while the grid keeps the image.
-                var image_Test = oIcon.ToBitmap();
-
-                // Name and path are joined by a newline; the wrap mode and AllCells row sizing set
-                // above show both lines.
-                _owner.dataGridView_TP_CustomFolders.Rows.Add(image_Test, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
-                oIcon.Dispose();
-            }
+            Functions_Win7.FillDGV_ThiPcCustomFolders(_owner.dataGridView_TP_CustomFolders);
         }
 
         public void AddDGV_ThisPCCustomFolder(String folderName, String folderPath, String icon, Bitmap iconImg)
         {
-            // The "B" format gives a braced GUID, the same form as the CLSID subkey names. Nothing
-            // is written to the registry here; the folder only joins the grid and the pending list
-            // until it is applied.
-            var guidRandomString = Guid.NewGuid();
-            var folderGUID = guidRandomString.ToString("B");
-
-            // AddCustomFolders reads entries by index in this order: {name, path, GUID, icon spec}.
-            _owner.customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
-
-            _owner.dataGridView_TP_CustomFolders.Rows.Add(iconImg, folderName + "\n" + folderPath, folderGUID, icon);
-            _owner.dataGridView_TP_CustomFolders.Refresh();
+            Functions_Win7.AddDGV_ThisPCCustomFolder(_owner.dataGridView_TP_CustomFolders, _owner.customFoldersAdded, folderName, folderPath, icon, iconImg);
         }
 
         public void RemoveDGV_ThisPcCustomFolder(String folderGUID)
         {
-            // The GUID is recorded as pending removal before the row goes. A folder added and
-            // then removed before applying ends up in both pending lists. Additions are applied
-            // before removals, so such a folder is created and then deleted again.
-            _owner.customFoldersRemoved.Add(folderGUID);   //add folder to list controls
-
-            try
-            {
-                // The row removed is the one holding the current cell, not the row found by
-                // folderGUID, so callers must pass the GUID of the selected row.
-                int rowIndex = _owner.dataGridView_TP_CustomFolders.CurrentCell.RowIndex;
-
-                if (rowIndex > -1)
-                {
-                    _owner.dataGridView_TP_CustomFolders.Rows.RemoveAt(rowIndex);
-                    _owner.dataGridView_TP_CustomFolders.Refresh();
-                }
-            }
-            catch (InvalidOperationException e)
-            {
-                MessageBox.Show("Unable to remove selected row : " + e);
-            }
+            Functions_Win7.RemoveDGV_ThisPcCustomFolder(_owner.dataGridView_TP_CustomFolders, _owner.customFoldersRemoved, folderGUID);
         }
 
         /// <summary>
@@ -646,59 +428,19 @@ namespace PriroRen
 
         public void FolderBrowser_LibrariesCustomFolders(LinkEdit linkPath)
         {
-            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-            // The dialog starts at the link's current text, and the text changes only when the
-            // user confirms with OK.
-            folderBrowserDialog.SelectedPath = linkPath.Text;
-            DialogResult dialogResult = folderBrowserDialog.ShowDialog();
-            if (dialogResult == DialogResult.OK)
-            {
-                linkPath.Text = folderBrowserDialog.SelectedPath;
-            }
+            Browse_Folder(linkPath);
         }
         #endregion
 
         #region Shell Folders location
-        /// <summary>
-        /// The paths come from Shell Folders, the expanded plain-string copy, not from User Shell
-        /// Folders. The links therefore show full paths without %USERPROFILE%.
-        /// </summary>
         public void Get_ShellFoldersState()
         {
-            //Documents
-            _owner.metroLink_SF_Documents.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Documents);
-
-            //Downloads
-            _owner.metroLink_SF_Downloads.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Downloads);
-
-            //Pictures
-            _owner.metroLink_SF_Pictures.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Pictures);
-
-            //Videos
-            _owner.metroLink_SF_Videos.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Videos);
-
-            //Music
-            _owner.metroLink_SF_Music.Text = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, varKey_ShellFolders, varValue_ShellFoldersLocation_Music);
+            Functions_Win7.Get_ShellFoldersState(_owner.metroLink_SF_Documents, _owner.metroLink_SF_Downloads, _owner.metroLink_SF_Pictures, _owner.metroLink_SF_Videos, _owner.metroLink_SF_Music);
         }
 
         public void Set_ShellFoldersState()
         {
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, _owner.metroLink_SF_Documents.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, _owner.metroLink_SF_Downloads.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, _owner.metroLink_SF_Pictures.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, _owner.metroLink_SF_Videos.Text);
-            Set_ShellFolderLocation(varValue_ShellFoldersLocation_Music, _owner.metroLink_SF_Music.Text);
-        }
-
-        /// <summary>
-        /// Writes the plain path to Shell Folders, which Get_ShellFoldersState reads back, and to
-        /// User Shell Folders, which the shell uses. In the latter the user profile part of the
-        /// path becomes %USERPROFILE%, so the entry keeps following the profile.
-        /// </summary>
-        private void Set_ShellFolderLocation(String valueName, String folderPath)
-        {
-            regFunc.WriteValue(hKeyCurrentUser, varKey_ShellFolders, valueName, folderPath, RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, varKey_UserShellFolders, valueName, folderPath.Replace(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), @"%USERPROFILE%"), RegistryValueKind.ExpandString);
+            Functions_Win7.Set_ShellFoldersState(_owner.metroLink_SF_Documents, _owner.metroLink_SF_Downloads, _owner.metroLink_SF_Pictures, _owner.metroLink_SF_Videos, _owner.metroLink_SF_Music);
         }
         #endregion
 
@@ -787,26 +529,7 @@ namespace PriroRen
             _owner.dataGridView_TP_CustomFolders.Rows.Clear();
 
             //set shell folder location - Create folder if needed - default
-            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Documents, "Documents");
-            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Downloads, "Downloads");
-            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Pictures, "Pictures");
-            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Videos, "Videos");
-            Restore_ShellFolderLocation(varValue_ShellFoldersLocation_Music, "Music");
-        }
-
-        /// <summary>
-        /// Points one shell folder back at its default folder under the user profile. The folder
-        /// is created if it's missing, so the registry never points at a folder that doesn't
-        /// exist.
-        /// </summary>
-        private void Restore_ShellFolderLocation(String valueName, String folderName)
-        {
-            string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\" + folderName;
-            if (!Directory.Exists(folderPath))
-            {
-                Directory.CreateDirectory(folderPath);
-            }
-            Set_ShellFolderLocation(valueName, folderPath);
+            Restore_ShellFoldersLocation();
         }
         #endregion
 
@@ -831,177 +554,6 @@ namespace PriroRen
         public void EasterEgg()
         { MessageBox.Show("Developped by Jane Doe\nEmail: jane.doe@example.com\nTaltebex Consultants Ltd" +
               "\nBirmingham 2016", "Credits", MessageBoxButtons.OK, MessageBoxIcon.Information); }
-        #endregion
-
-        #region Custom folders in This PC
-        /// <summary>
-        /// Scans every subkey of the current user's Classes\CLSID and keeps only those whose
-        /// CreatedBy equals the marker. Each subkey costs up to two registry reads.
-        /// </summary>
-        public ArrayList Get_ThisPcCustomFolders_ListGUID() //list GUID folders
-        {
-            ArrayList listGUID = new ArrayList();
-            RegistryKey keyListGUIDsFolders = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Classes\CLSID", true);
-
-            foreach (String guidsFolders in keyListGUIDsFolders.GetSubKeyNames()) //all subkeys in key CLSID
-            {
-                if (regFunc.TestExistingValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guidsFolders, "CreatedBy")
-                && (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guidsFolders, "CreatedBy") == createdBy) // is a custom folder
-                {
-                    listGUID.Add(guidsFolders);
-                }
-            }
-
-            return listGUID;
-        }
-
-        public String[] Get_ThisPcCustomFolders_Infos(String guid) //folder infos
-        {
-            // The order {name, path, GUID, icon spec} matches the pending-add entries and the grid
-            // columns; FillDGV_ThiPcCustomFolders reads it by index.
-            String[] folderInformations =
-            {
-                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid, ""),
-                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid, "InfoTip"),
-                guid,
-                (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + guid + @"\DefaultIcon", "")
-            };
-
-            return folderInformations;
-        }
-
-        /// <summary>
-        /// Returns the first custom folder whose stored path equals folderPath, ignoring case, or
-        /// null when none matches.
-        /// </summary>
-        public String Get_ThisPcCustomFolder_GUID(String folderPath)
-        {
-            foreach (String guid in Get_ThisPcCustomFolders_ListGUID())
-            {
-                if (string.Compare(Get_ThisPcCustomFolders_Infos(guid)[1], folderPath, true) == 0)
-                {
-                    return guid;
-                }
-            }
-            return null;
-        }
-
-        public void AddCustomFolderThisPC(String folderName, String folderPath, String folderGUID, String icon)
-        {
-            // If a custom folder with the same path (matched case-insensitively on InfoTip)
-            // already exists, its GUID is reused. Adding the same folder twice then rewrites one
-            // set of keys instead of creating a second entry. The grid row keeps the GUID
-            // generated in AddDGV_ThisPCCustomFolder until the grid is reloaded from the registry.
-            String findGuid = Get_ThisPcCustomFolder_GUID(folderPath);
-            if (!string.IsNullOrEmpty(findGuid))
-            {
-                folderGUID = findGuid;
-            }
-
-            // The NameSpace key under MyComputer places the folder in This PC, and the CLSID key
-            // beside it describes the folder. Both use the same GUID and both carry the CreatedBy
-            // marker.
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID);
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID);
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\DefaultIcon");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 1 general");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 2 customize");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 3 sharing");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 4 security");
-            regFunc.CreateKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder");
-
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID, "CreatedBy", createdBy, RegistryValueKind.String);
-
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "", folderName, RegistryValueKind.String);
-            // This marker is what Get_ThisPcCustomFolders_ListGUID checks; without it the folder
-            // is no longer listed or removable from the grid.
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "CreatedBy", createdBy, RegistryValueKind.String);
-            // InfoTip holds the folder path, and it is the only place the path is kept.
-            // Get_ThisPcCustomFolder_GUID matches on it and DeleteCustomFolderThisPC reads it to
-            // find the Desktop.ini, so both depend on this value staying the plain path.
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "InfoTip", folderPath, RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "{305ca226-d286-468e-b848-2b2e8e697b74} 2", -1, RegistryValueKind.DWord);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "DescriptionID", 3, RegistryValueKind.DWord);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "System.IsPinnedtoNameSpaceTree", 1, RegistryValueKind.DWord); //move the custom folder in the tree namespace (to pin it in Navigation pane)
-
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\DefaultIcon", "", icon, RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32", "", "shdocvw.dll", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\InProcServer32", "ThreadingModel", "Both", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance", "CLSID", "{0afaced1-e828-11d1-9187-b532f1e9575d}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag", "Attributes", 21, RegistryValueKind.DWord);
-            // The Target is stored as an expandable string, so environment variables in the chosen
-            // path are expanded when it is read.
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag", "Target", folderPath, RegistryValueKind.ExpandString);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 1 general", "", @"{21b22460-3aea-1069-a2dc-08002b30309d}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 2 customize", "", @"{ef43ecfe-2ab9-4632-bf21-58909dd177f0}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 3 sharing", "", @"{f81e9010-6ea4-11ce-a7ff-00aa003ca9f6}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 4 security", "", @"{1f2e5c40-9550-11ce-99d2-00aa006e086c}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "Attributes", -260046771, RegistryValueKind.DWord);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "WantsFORPARSING", "", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "HideAsDeletePerUser", "", RegistryValueKind.String);
-
-            //Custom folder and desktop.ini are used to successfully change icon of custom folders
-            if (File.Exists(folderPath + @"\Desktop.ini"))
-            {
-                // Desktop.ini is reset to Normal first because a previous run left it Hidden and
-                // System. File.WriteAllLines cannot overwrite a hidden file and would throw.
-                File.SetAttributes(folderPath + @"\Desktop.ini", FileAttributes.Normal);  //change attribute to normal for modification
-            }
-            // An icon spec ending in ".ico" is a plain icon file and uses index 0. Anything else
-            // is taken as "path,index", for example "shell32.dll,4" becomes IconFile=shell32.dll
-            // and IconIndex=4; Path.GetExtension on such a spec returns ".dll,4". A spec without a
-            // comma throws here, after all the registry keys are already written.
-            string[] notepadDesktopIni;
-            if (Path.GetExtension(icon).ToLower() == ".ico")
-            {
-                notepadDesktopIni = new string[] { "[.ShellClassInfo]", "IconResource=" + icon, "IconFile=" + icon, "IconIndex=0" };
-            }
-            else
-            {
-                notepadDesktopIni = new string[] { "[.ShellClassInfo]", "IconResource=" + icon, "IconFile=" + icon.Split(',')[0], "IconIndex=" + icon.Split(',')[1] };
-            }
-            File.WriteAllLines(folderPath + @"\Desktop.ini", notepadDesktopIni); // notepad desktop.ini
-            // Hidden and System are added after the content is written; the write itself needs
-            // the Normal attribute set above.
-            File.SetAttributes(folderPath + @"\Desktop.ini", File.GetAttributes(folderPath + @"\Desktop.ini") | FileAttributes.Hidden | FileAttributes.System); //file desktop.ini hidden and system file
-        }
-
-        public void DeleteCustomFolderThisPC(String folderGUID)
-        {
-            // The path must be read before the CLSID key is deleted below, because InfoTip is
-            // stored inside that key. That is why Desktop.ini goes first and the registry keys
-            // last.
-            String folderPath = (string)regFunc.ReadRegistryValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID, "InfoTip");
-
-            //Delete Desktop.ini file if exist
-            if (File.Exists(folderPath + @"\Desktop.ini"))
-            {
-                File.SetAttributes(folderPath + @"\Desktop.ini", FileAttributes.Normal);  //change attribute to normal for modification
-                File.Delete(folderPath + @"\Desktop.ini"); //delete file after changing attributes
-            }
-
-            // DeleteSubKeyTree removes each key with all its subkeys. Each is called only after
-            // the key is confirmed to exist.
-            RegistryKey keyMyComputer = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace", true);
-            RegistryKey keyCLSID = hKeyCurrentUser.OpenSubKey(@"SOFTWARE\Classes\CLSID", true);
-
-            //Delete my computer registry key
-            if (regFunc.TestExistingKey(hKeyCurrentUser, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\MyComputer\NameSpace\" + folderGUID))
-            {
-                keyMyComputer.DeleteSubKeyTree(folderGUID);
-            }
-
-            //Delete CLSID registry key
-            if (regFunc.TestExistingKey(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID))
-            {
-                keyCLSID.DeleteSubKeyTree(folderGUID);
-            }
-        }
         #endregion
     }
 }
