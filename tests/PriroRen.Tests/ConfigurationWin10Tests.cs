@@ -18,7 +18,7 @@ namespace PriroRen.Tests
                 var home = TestSupport.Start<Form_Home_Win10>("Windows 10 Pro");
                 var conf = TestSupport.Field<Configuration_Win10>(home, "functionConf");
                 var function = TestSupport.Field<Functions_Win10>(home, "function");
-                string folder = NewFolder();
+                string folder = TestSupport.NewFolder();
                 foreach (LinkEdit link in new[] { home.metroLink_SF_Documents, home.metroLink_SF_Downloads, home.metroLink_SF_Music, home.metroLink_SF_Pictures, home.metroLink_SF_Videos })
                     link.Text = Directory.CreateDirectory(Path.Combine(folder, link.Name)).FullName;
                 function.AddDGV_ThisPCCustomFolder("Work", folder, "imageres.dll,5", null);
@@ -47,13 +47,13 @@ namespace PriroRen.Tests
                 var answered = TestSupport.Answering(DialogResult.Yes, () => TestSupport.Call(home, "metroButton_CF_ImportConfFile_Click", null, EventArgs.Empty));
 
                 Assert.Single(answered);
-                Assert.Equal(1, Read(@"SOFTWARE\Classes\CLSID\{031E4825-7B94-4dc3-B131-E946B44C8DD5}", "System.IsPinnedToNameSpaceTree"));
-                Assert.Equal(-1332477852, Read(@"SOFTWARE\Classes\CLSID\{F02C1A0D-BE21-4350-88B0-7367FC96EF3C}\ShellFolder", "Attributes"));
-                Assert.Equal(1, Read(Explorer + @"\Advanced", "LaunchTo"));
-                Assert.Equal(music, Read(Explorer + @"\Shell Folders", "My Music"));
+                Assert.Equal(1, TestSupport.UserValue(@"SOFTWARE\Classes\CLSID\{031E4825-7B94-4dc3-B131-E946B44C8DD5}", "System.IsPinnedToNameSpaceTree"));
+                Assert.Equal(-1332477852, TestSupport.UserValue(@"SOFTWARE\Classes\CLSID\{F02C1A0D-BE21-4350-88B0-7367FC96EF3C}\ShellFolder", "Attributes"));
+                Assert.Equal(1, TestSupport.UserValue(Explorer + @"\Advanced", "LaunchTo"));
+                Assert.Equal(music, TestSupport.UserValue(Explorer + @"\Shell Folders", "My Music"));
                 Assert.NotNull(function.Get_ThisPcCustomFolder_GUID(folder));
                 // The taskbar was not exported, so its change was neither imported nor written.
-                Assert.Equal(1, Read(Explorer + @"\Advanced", "ShowTaskViewButton"));
+                Assert.Equal(1, TestSupport.UserValue(Explorer + @"\Advanced", "ShowTaskViewButton"));
                 Assert.True(home.metroToggle_TB_TaskView.Checked);
             });
         }
@@ -67,7 +67,7 @@ namespace PriroRen.Tests
             {
                 var home = TestSupport.Start<Form_Home_Win10>("Windows 10 Pro");
                 var conf = TestSupport.Field<Configuration_Win10>(home, "functionConf");
-                string good = Path.Combine(NewFolder(), "good.json"), bad = Path.Combine(NewFolder(), "bad.json");
+                string good = Path.Combine(TestSupport.NewFolder(), "good.json"), bad = Path.Combine(TestSupport.NewFolder(), "bad.json");
                 home.metroToggle_CF_ExportTaskbar.Checked = true;
                 File.WriteAllText(good, conf.Configuration_Export_JSON());
                 File.WriteAllText(bad, content);
@@ -113,7 +113,7 @@ namespace PriroRen.Tests
                 var home = TestSupport.Start<Form_Home_Win10>("Windows 10 Pro");
                 var conf = TestSupport.Field<Configuration_Win10>(home, "functionConf");
                 var function = TestSupport.Field<Functions_Win10>(home, "function");
-                string file = Path.Combine(NewFolder(), "conf.json");
+                string file = Path.Combine(TestSupport.NewFolder(), "conf.json");
                 home.metroLink_SF_Videos.Text = @"Q:\Videos";
                 function.AddDGV_ThisPCCustomFolder("Work", @"Q:\Work", "imageres.dll,5", null);
                 home.metroToggle_CF_ExportCustomFolders.Checked = home.metroToggle_CF_ExportShellFolders.Checked = true;
@@ -124,18 +124,8 @@ namespace PriroRen.Tests
 
                 Assert.IsType<Form_ImportConfigurationError>(Assert.Single(answered));
                 Assert.Null(function.Get_ThisPcCustomFolder_GUID(@"Q:\Work"));
-                Assert.NotEqual(@"Q:\Videos", Read(Explorer + @"\Shell Folders", "My Video"));
+                Assert.NotEqual(@"Q:\Videos", TestSupport.UserValue(Explorer + @"\Shell Folders", "My Video"));
             });
-        }
-
-        static object Read(string key, string value)
-        {
-            return TestSupport.CurrentUser.OpenSubKey(key).GetValue(value);
-        }
-
-        static string NewFolder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), Guid.NewGuid().ToString())).FullName;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace PriroRen.Tests
                 var home = TestSupport.Start<Form_Home_Win7>("Windows 7 Professional");
                 var conf = TestSupport.Field<Configuration_Win7>(home, "functionConf");
                 var function = TestSupport.Field<Functions_Win7>(home, "function");
-                string folder = NewFolder();
+                string folder = TestSupport.NewFolder();
                 foreach (LinkEdit link in new[] { home.metroLink_SF_Documents, home.metroLink_SF_Downloads, home.metroLink_SF_Music, home.metroLink_SF_Pictures, home.metroLink_SF_Videos })
                     link.Text = Directory.CreateDirectory(Path.Combine(folder, link.Name)).FullName;
                 function.AddDGV_ThisPCCustomFolder("Work", folder, "imageres.dll,5", null);
@@ -41,11 +41,11 @@ namespace PriroRen.Tests
                 var answered = TestSupport.Answering(DialogResult.Yes, () => TestSupport.Call(home, "metroButton_CF_ImportConfFile_Click", null, EventArgs.Empty));
 
                 Assert.Single(answered);
-                Assert.Equal(-1455423232, Read(Favorites, "Attributes"));
-                Assert.Equal(-1332477684, Read(Computer, "Attributes"));
+                Assert.Equal(-1455423232, TestSupport.UserValue(Favorites, "Attributes"));
+                Assert.Equal(-1332477684, TestSupport.UserValue(Computer, "Attributes"));
                 Assert.False(home.metroToggle_NP_Favorites.Checked || home.metroToggle_NP_Computer.Checked);
-                Assert.Equal(music, Read(ShellFolders, "My Music"));
-                Assert.NotNull(function.Get_ThisPcCustomFolder_GUID(folder));
+                Assert.Equal(music, TestSupport.UserValue(ShellFolders, "My Music"));
+                Assert.NotNull(Functions_Win7.Get_ThisPcCustomFolder_GUID(folder));
                 Assert.Equal("Work\n" + folder, Assert.Single(home.dataGridView_TP_CustomFolders.Rows.Cast<DataGridViewRow>()).Cells[1].Value);
             });
         }
@@ -57,7 +57,7 @@ namespace PriroRen.Tests
             {
                 var win10 = TestSupport.Start<Form_Home_Win10>("Windows 10 Pro");
                 win10.metroToggle_CF_ExportNavPane.Checked = true;
-                string win10File = Path.Combine(NewFolder(), "win10.json"), good = Path.Combine(NewFolder(), "good.json");
+                string win10File = Path.Combine(TestSupport.NewFolder(), "win10.json"), good = Path.Combine(TestSupport.NewFolder(), "good.json");
                 File.WriteAllText(win10File, TestSupport.Field<Configuration_Win10>(win10, "functionConf").Configuration_Export_JSON());
                 var home = TestSupport.Start<Form_Home_Win7>("Windows 7 Professional");
                 var conf = TestSupport.Field<Configuration_Win7>(home, "functionConf");
@@ -75,20 +75,10 @@ namespace PriroRen.Tests
 
                 Assert.Equal(2, answered.Count);
                 Assert.All(answered, window => Assert.IsType<Form_ImportConfigurationError>(window));
-                Assert.Equal(-1601175296, Read(Favorites, "Attributes"));
+                Assert.Equal(-1601175296, TestSupport.UserValue(Favorites, "Attributes"));
                 foreach (ToggleButton toggle in new[] { home.metroToggle_CF_ImportNavPane, home.metroToggle_CF_ImportComputer, home.metroToggle_CF_ImportShellFolders })
                     Assert.False(toggle.Enabled || toggle.Checked);
             });
-        }
-
-        static object Read(string key, string value)
-        {
-            return TestSupport.CurrentUser.OpenSubKey(key)?.GetValue(value);
-        }
-
-        static string NewFolder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), Guid.NewGuid().ToString())).FullName;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace PriroRen.Tests
                 var home = TestSupport.Start<Form_Home_Win8>("Windows 8.1 Pro");
                 var conf = TestSupport.Field<Configuration_Win8>(home, "functionConf");
                 var function = TestSupport.Field<Functions_Win8>(home, "function");
-                string folder = NewFolder();
+                string folder = TestSupport.NewFolder();
                 foreach (LinkEdit link in new[] { home.metroLink_SF_Documents, home.metroLink_SF_Downloads, home.metroLink_SF_Music, home.metroLink_SF_Pictures, home.metroLink_SF_Videos })
                     link.Text = Directory.CreateDirectory(Path.Combine(folder, link.Name)).FullName;
                 function.AddDGV_ThisPCCustomFolder("Work", folder, "imageres.dll,5", null);
@@ -45,10 +45,10 @@ namespace PriroRen.Tests
                 var answered = TestSupport.Answering(DialogResult.Yes, () => TestSupport.Call(home, "metroButton_CF_ImportConfFile_Click", null, EventArgs.Empty));
 
                 Assert.Single(answered);
-                Assert.Equal(-1455423232, Read(Favorites, "Attributes"));
-                Assert.Equal(-1332477684, Read(ThisPC, "Attributes"));
-                Assert.Equal(music, Read(ShellFolders, "My Music"));
-                Assert.NotNull(function.Get_ThisPcCustomFolder_GUID(folder));
+                Assert.Equal(-1455423232, TestSupport.UserValue(Favorites, "Attributes"));
+                Assert.Equal(-1332477684, TestSupport.UserValue(ThisPC, "Attributes"));
+                Assert.Equal(music, TestSupport.UserValue(ShellFolders, "My Music"));
+                Assert.NotNull(Functions_Win7.Get_ThisPcCustomFolder_GUID(folder));
                 // The file's This PC section holds the custom folders only: its folder flags, all
                 // false, were not imported, and the unapplied change was read back.
                 Assert.NotNull(TestSupport.LocalMachine.OpenSubKey(Videos));
@@ -64,7 +64,7 @@ namespace PriroRen.Tests
                 var win7 = TestSupport.Start<Form_Home_Win7>("Windows 7 Professional");
                 win7.metroToggle_NP_Favorites.Checked = false;
                 win7.metroToggle_CF_ExportNavPane.Checked = true;
-                string win7File = Path.Combine(NewFolder(), "win7.json"), good = Path.Combine(NewFolder(), "good.json");
+                string win7File = Path.Combine(TestSupport.NewFolder(), "win7.json"), good = Path.Combine(TestSupport.NewFolder(), "good.json");
                 File.WriteAllText(win7File, TestSupport.Field<Configuration_Win7>(win7, "functionConf").Configuration_Export_JSON());
                 var home = TestSupport.Start<Form_Home_Win8>("Windows 8.1 Pro");
                 var conf = TestSupport.Field<Configuration_Win8>(home, "functionConf");
@@ -82,7 +82,7 @@ namespace PriroRen.Tests
 
                 Assert.Equal(2, answered.Count);
                 Assert.All(answered, window => Assert.IsType<Form_ImportConfigurationError>(window));
-                Assert.Equal(-1601175296, Read(Favorites, "Attributes"));
+                Assert.Equal(-1601175296, TestSupport.UserValue(Favorites, "Attributes"));
                 foreach (ToggleButton toggle in new[] { home.metroToggle_CF_ImportNavPane, home.metroToggle_CF_ImportThisPC, home.metroToggle_CF_ImportCustomFolders, home.metroToggle_CF_ImportShellFolders })
                     Assert.False(toggle.Enabled || toggle.Checked);
             });
@@ -104,16 +104,6 @@ namespace PriroRen.Tests
                 Assert.Contains("reg delete \"HKLM\\" + Videos + "\" /f\r\n", script);
                 Assert.DoesNotContain("HKCU", script);
             });
-        }
-
-        static object Read(string key, string value)
-        {
-            return TestSupport.CurrentUser.OpenSubKey(key)?.GetValue(value);
-        }
-
-        static string NewFolder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), Guid.NewGuid().ToString())).FullName;
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -115,6 +116,31 @@ namespace PriroRen.Tests
                 action();
             }
             return answered;
+        }
+
+        /// <summary>
+        /// Applies one page through its OK button, answering Yes to the confirmation.
+        /// </summary>
+        public static void ApplyPage(Form_Home_Base home, string okHandler)
+        {
+            Answering(DialogResult.Yes, () => Call(home, okHandler, null, EventArgs.Empty));
+        }
+
+        /// <summary>
+        /// A value of the current user's registry as stored (an expandable string is not
+        /// expanded), null where the key or the value is missing.
+        /// </summary>
+        public static object UserValue(string key, string name)
+        {
+            return CurrentUser.OpenSubKey(key)?.GetValue(name, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+        }
+
+        /// <summary>
+        /// A new folder in the tests' own HOME.
+        /// </summary>
+        public static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), Guid.NewGuid().ToString())).FullName;
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace PriroRen.Tests
             TestSupport.OnUiThread(() =>
             {
                 var home = TestSupport.Start<Form_Home_Win8>(Product);
-                Assert.Equal(-1601175296, UserValue(Favorites, "Attributes"));
+                Assert.Equal(-1601175296, TestSupport.UserValue(Favorites, "Attributes"));
                 Assert.True(home.metroToggle_NP_Favorites.Checked && home.metroToggle_NP_ThisPC.Checked && home.metroToggle_NP_Network.Checked);
                 Assert.False(home.metroToggle_NP_Libraries.Checked);
 
@@ -40,23 +40,23 @@ namespace PriroRen.Tests
                 home.metroToggle_NP_RemovDrives.Checked = true;
                 foreach (var toggle in new[] { home.metroToggle_NP_Favorites, home.metroToggle_NP_ThisPC, home.metroToggle_NP_Network, home.metroToggle_NP_Homegroup })
                     toggle.Checked = false;
-                ApplyPage(home, "metroButton_NP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_NP_Ok_Click");
 
-                Assert.Equal(-1455423232, UserValue(Favorites, "Attributes"));
-                Assert.Equal(-1332477684, UserValue(ThisPC, "Attributes"));
-                Assert.Equal(1, UserValue(Libraries, "System.IsPinnedToNameSpaceTree"));
-                Assert.Equal(-1332477852, UserValue(Network, "Attributes"));
-                Assert.Equal(-1332477684, UserValue(Homegroup, "Attributes"));
+                Assert.Equal(-1455423232, TestSupport.UserValue(Favorites, "Attributes"));
+                Assert.Equal(-1332477684, TestSupport.UserValue(ThisPC, "Attributes"));
+                Assert.Equal(1, TestSupport.UserValue(Libraries, "System.IsPinnedToNameSpaceTree"));
+                Assert.Equal(-1332477852, TestSupport.UserValue(Network, "Attributes"));
+                Assert.Equal(-1332477684, TestSupport.UserValue(Homegroup, "Attributes"));
                 Assert.NotNull(TestSupport.LocalMachine.OpenSubKey(RemovableDrives));
-                Assert.Equal(1, ((byte[])UserValue(Sizer, "PageSpaceControlSizer"))[4]);
+                Assert.Equal(1, ((byte[])TestSupport.UserValue(Sizer, "PageSpaceControlSizer"))[4]);
 
                 // The last items turned off turn the navigation pane off and disable the items.
                 home.metroToggle_NP_Libraries.Checked = false;
                 home.metroToggle_NP_RemovDrives.Checked = false;
                 Assert.False(home.metroToggle_NP_NavPave.Checked);
                 Assert.False(home.metroToggle_NP_Favorites.Enabled);
-                ApplyPage(home, "metroButton_NP_Ok_Click");
-                Assert.Equal(0, ((byte[])UserValue(Sizer, "PageSpaceControlSizer"))[4]);
+                TestSupport.ApplyPage(home, "metroButton_NP_Ok_Click");
+                Assert.Equal(0, ((byte[])TestSupport.UserValue(Sizer, "PageSpaceControlSizer"))[4]);
                 Assert.Null(TestSupport.LocalMachine.OpenSubKey(RemovableDrives));
 
                 home.metroToggle_NP_Favorites.Checked = true;
@@ -75,7 +75,7 @@ namespace PriroRen.Tests
                 Assert.NotNull(TestSupport.LocalMachine.OpenSubKey(Desktop));
 
                 home.metroToggle_TP_Desktop.Checked = false;
-                ApplyPage(home, "metroButton_TP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_TP_Ok_Click");
                 Assert.Null(TestSupport.LocalMachine.OpenSubKey(Desktop));
 
                 // A next start on the same registry keeps the user's choice.
@@ -87,7 +87,7 @@ namespace PriroRen.Tests
                 Assert.True(home.metroToggle_TP_Videos.Checked);
 
                 home.metroToggle_TP_Desktop.Checked = true;
-                ApplyPage(home, "metroButton_TP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_TP_Ok_Click");
                 Assert.NotNull(TestSupport.LocalMachine.OpenSubKey(Desktop));
             });
         }
@@ -101,7 +101,7 @@ namespace PriroRen.Tests
                 string folder = Directory.CreateDirectory(Path.Combine(Profile, "Work")).FullName;
 
                 AddFolder(home, "Work", folder);
-                ApplyPage(home, "metroButton_TP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_TP_Ok_Click");
 
                 Assert.Equal(1, home.dataGridView_TP_CustomFolders.Rows.Count);
                 DataGridViewRow row = home.dataGridView_TP_CustomFolders.Rows[0];
@@ -112,7 +112,7 @@ namespace PriroRen.Tests
 
                 home.dataGridView_TP_CustomFolders.CurrentCell = row.Cells[1];
                 TestSupport.Call(home, "metroButton_TP_RemoveCustomFolder_Click", null, EventArgs.Empty);
-                ApplyPage(home, "metroButton_TP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_TP_Ok_Click");
 
                 Assert.Empty(home.dataGridView_TP_CustomFolders.Rows);
                 Assert.Null(TestSupport.CurrentUser.OpenSubKey(NameSpace + guid));
@@ -130,12 +130,12 @@ namespace PriroRen.Tests
                 home.metroLink_SF_Documents.Text = Profile + @"\Work";
                 home.metroLink_SF_Music.Text = @"E:\Music";
 
-                ApplyPage(home, "metroButton_SF_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_SF_Ok_Click");
 
-                Assert.Equal(@"%USERPROFILE%\Work", UserValue(UserShellFolders, "Personal"));
+                Assert.Equal(@"%USERPROFILE%\Work", TestSupport.UserValue(UserShellFolders, "Personal"));
                 Assert.Equal(RegistryValueKind.ExpandString, TestSupport.CurrentUser.OpenSubKey(UserShellFolders).GetValueKind("Personal"));
-                Assert.Equal(Profile + @"\Work", UserValue(ShellFolders, "Personal"));
-                Assert.Equal(@"E:\Music", UserValue(UserShellFolders, "My Music"));
+                Assert.Equal(Profile + @"\Work", TestSupport.UserValue(ShellFolders, "Personal"));
+                Assert.Equal(@"E:\Music", TestSupport.UserValue(UserShellFolders, "My Music"));
                 home.metroLink_SF_Documents.Text = "";
                 TestSupport.Call(home, "metroButton_SF_Cancel_Click", null, EventArgs.Empty);
                 Assert.Equal(Profile + @"\Work", home.metroLink_SF_Documents.Text);
@@ -151,19 +151,19 @@ namespace PriroRen.Tests
                 home.metroToggle_NP_Favorites.Checked = false;
                 home.metroToggle_NP_ThisPC.Checked = false;
                 home.metroToggle_NP_Libraries.Checked = true;
-                ApplyPage(home, "metroButton_NP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_NP_Ok_Click");
                 home.metroToggle_TP_Videos.Checked = false;
                 AddFolder(home, "Work", Directory.CreateDirectory(Path.Combine(Profile, "Work")).FullName);
-                ApplyPage(home, "metroButton_TP_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_TP_Ok_Click");
                 string guid = (string)home.dataGridView_TP_CustomFolders.Rows[0].Cells[2].Value;
                 home.metroLink_SF_Videos.Text = @"E:\Videos";
-                ApplyPage(home, "metroButton_SF_Ok_Click");
+                TestSupport.ApplyPage(home, "metroButton_SF_Ok_Click");
 
                 TestSupport.Answering(DialogResult.OK, () => TestSupport.Call(home, "metroButton_All_Restore_Click", null, EventArgs.Empty));
 
-                Assert.Equal(-1601175296, UserValue(Favorites, "Attributes"));
-                Assert.Null(UserValue(ThisPC, "Attributes"));
-                Assert.Equal(0, UserValue(Libraries, "System.IsPinnedToNameSpaceTree"));
+                Assert.Equal(-1601175296, TestSupport.UserValue(Favorites, "Attributes"));
+                Assert.Null(TestSupport.UserValue(ThisPC, "Attributes"));
+                Assert.Equal(0, TestSupport.UserValue(Libraries, "System.IsPinnedToNameSpaceTree"));
                 Assert.NotNull(TestSupport.LocalMachine.OpenSubKey(RemovableDrives));
                 Assert.True(home.metroToggle_NP_Favorites.Checked && home.metroToggle_NP_ThisPC.Checked && home.metroToggle_NP_Network.Checked
                     && home.metroToggle_NP_Homegroup.Checked && home.metroToggle_NP_RemovDrives.Checked && home.metroToggle_NP_NavPave.Checked);
@@ -172,19 +172,11 @@ namespace PriroRen.Tests
                 Assert.True(home.metroToggle_TP_Videos.Checked);
                 Assert.Null(TestSupport.CurrentUser.OpenSubKey(NameSpace + guid));
                 Assert.Empty(home.dataGridView_TP_CustomFolders.Rows);
-                Assert.Equal(@"%USERPROFILE%\Videos", UserValue(UserShellFolders, "My Video"));
-                Assert.Equal(@"%USERPROFILE%\Downloads", UserValue(UserShellFolders, "{374DE290-123F-4565-9164-39C4925E467B}"));
+                Assert.Equal(@"%USERPROFILE%\Videos", TestSupport.UserValue(UserShellFolders, "My Video"));
+                Assert.Equal(@"%USERPROFILE%\Downloads", TestSupport.UserValue(UserShellFolders, "{374DE290-123F-4565-9164-39C4925E467B}"));
                 Assert.Equal(Profile + @"\Videos", home.metroLink_SF_Videos.Text);
                 Assert.True(Directory.Exists(Path.Combine(Profile, "Videos")));
             });
-        }
-
-        /// <summary>
-        /// Applies one page through its OK button, answering Yes to the confirmation.
-        /// </summary>
-        static void ApplyPage(Form_Home_Win8 home, string okHandler)
-        {
-            TestSupport.Answering(DialogResult.Yes, () => TestSupport.Call(home, okHandler, null, EventArgs.Empty));
         }
 
         /// <summary>
@@ -193,11 +185,6 @@ namespace PriroRen.Tests
         static void AddFolder(Form_Home_Win8 home, string name, string path)
         {
             TestSupport.Field<Functions_Win8>(home, "function").AddDGV_ThisPCCustomFolder(name, path, "imageres.dll,4", new Bitmap(16, 16));
-        }
-
-        static object UserValue(string key, string name)
-        {
-            return TestSupport.CurrentUser.OpenSubKey(key)?.GetValue(name, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
         }
     }
 }
