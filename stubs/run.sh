@@ -9,7 +9,7 @@ set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 out="$root/src/bin/Debug/net48"
 
-[ -f "$out/PriroRen.exe" ] || dotnet build "$root/src/PriroRen.csproj" -v q
+dotnet build "$root/src/PriroRen.csproj" -v q -nologo -clp:ErrorsOnly
 for lib in kernel32 user32 shell32; do
     [ "$out/lib$lib.so" -nt "$root/stubs/winapi.c" ] || gcc -shared -fPIC -O2 -o "$out/lib$lib.so" "$root/stubs/winapi.c" -ldl
 done
