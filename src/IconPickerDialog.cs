@@ -29,6 +29,10 @@ namespace PriroRen
             IconIndex = isDllIco ? iconId : 0;
         }
 
+        /// <summary>
+        /// Left empty: the dialog has no settings of its own beyond the library and index it is
+        /// created with.
+        /// </summary>
         public override void Reset()
         {
         }
