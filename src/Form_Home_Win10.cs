@@ -510,6 +510,8 @@ namespace PriroRen
 
         void metroButton_TP_Cancel_Click(object sender, EventArgs e)
         {
+            customFoldersAdded.Clear();
+            customFoldersRemoved.Clear();
             function.Get_ThisPcFoldersState();
             function.FillDGV_ThiPcCustomFolders();
         }

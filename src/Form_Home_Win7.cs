@@ -299,6 +299,8 @@ namespace PriroRen
 		
 		void metroButton_TP_Cancel_Click(object sender, EventArgs e)
 		{
+			customFoldersAdded.Clear();
+			customFoldersRemoved.Clear();
 			function.FillDGV_ThiPcCustomFolders();
 		}
 		
@@ -451,8 +453,8 @@ namespace PriroRen
 		
 		public ArrayList customFoldersRemoved = new ArrayList();
 		/// <summary>
-		/// Pending custom folder changes, kept between Add/Remove and Apply. They are cleared only
-		/// by the Computer page's Apply.
+		/// Pending custom folder changes, kept between Add/Remove and Apply. They are cleared once
+		/// applied, and dropped by the Computer page's Cancel and by Restore defaults.
 		/// </summary>
 		public ArrayList customFoldersAdded = new ArrayList();
 	}

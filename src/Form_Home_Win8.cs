@@ -388,6 +388,8 @@ namespace PriroRen
 
         private void metroButton_TP_Cancel_Click(object sender, EventArgs e)
         {
+            this.customFoldersAdded.Clear();
+            this.customFoldersRemoved.Clear();
             this.function.Get_ThisPcFoldersState();
             this.function.FillDGV_ThiPcCustomFolders();
         }

@@ -1357,9 +1357,9 @@ namespace PriroRen
 
 
 
-            // Only folders still shown in the grid are deleted, including rows added but not yet
-            // applied; their keys don't exist yet and are skipped by the existence tests. Rows
-            // already removed stay in customFoldersRemoved, which this method does not clear.
+            // The folders shown in the grid are deleted, including rows added but not yet
+            // applied (their keys don't exist yet and are skipped by the existence tests), then
+            // those whose removal is pending; both pending lists are emptied.
             if (_owner.dataGridView_TP_CustomFolders.RowCount > 0)
             {
                 foreach (DataGridViewRow guid in _owner.dataGridView_TP_CustomFolders.Rows)
@@ -1367,6 +1367,9 @@ namespace PriroRen
                     DeleteCustomFolderThisPC(guid.Cells[2].Value.ToString());
                 }
             }
+            RemoveCustomFolders(_owner.customFoldersRemoved);
+            _owner.customFoldersAdded.Clear();
+            _owner.customFoldersRemoved.Clear();
             _owner.dataGridView_TP_CustomFolders.Rows.Clear();
 
             //set shell folder location - Create folder if needed - default
