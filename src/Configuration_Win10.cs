@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using static PriroRen.Configuration_Win7;
@@ -238,7 +236,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_InitializeFromJSON(String path)
         {
-            JSON_ConfFile_Win10 confFile = Read_ConfFile(path);
+            JSON_ConfFile_Win10 confFile = Read_ConfFile<JSON_ConfFile_Win10>(_owner, path);
             JSON_Configuration_Win10 sections = confFile == null ? new JSON_Configuration_Win10() : confFile.Configuration;
 
             _owner.metroToggle_CF_ImportNavPane.Enabled = _owner.metroToggle_CF_ImportNavPane.Checked = sections.NavigationPane;
@@ -257,7 +255,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_JSON(String path)
         {
-            JSON_ConfFile_Win10 confFile = Read_ConfFile(path);
+            JSON_ConfFile_Win10 confFile = Read_ConfFile<JSON_ConfFile_Win10>(_owner, path);
             if (confFile == null)
             {
                 return;
@@ -362,30 +360,6 @@ namespace PriroRen
                 if (errorShellFolders.Count != 0) { errorText += Languages_Win10.set_ShellFoldersImportTextError(errorShellFolders); }
                 Show_ImportConfigurationError(_owner, errorText);
             }
-        }
-
-        /// <summary>
-        /// Returns the file's content, or shows Form_ImportConfigurationError and returns null
-        /// when the file cannot be read, is not JSON of this layout or has no Configuration block.
-        /// </summary>
-        private JSON_ConfFile_Win10 Read_ConfFile(String path)
-        {
-            String reason;
-            try
-            {
-                JSON_ConfFile_Win10 confFile = JsonConvert.DeserializeObject<JSON_ConfFile_Win10>(File.ReadAllText(path));
-                if (confFile != null && confFile.Configuration != null)
-                {
-                    return confFile;
-                }
-                reason = "The file has no Configuration block.";
-            }
-            catch (Exception e)
-            {
-                reason = e.Message;
-            }
-            Show_ImportConfigurationError(_owner, "<b>" + WebUtility.HtmlEncode(path) + "</b><br>" + WebUtility.HtmlEncode(reason));
-            return null;
         }
         #endregion
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -16,7 +17,8 @@ namespace PriroRen
     /// export or import toggle is on are taken. Its static members serve Configuration_Win8
     /// too: Windows 8 writes its navigation pane, custom folders and shell folders as Windows 7
     /// does, and its file is made of the Windows 7 sections. Configuration_Win10 takes the reg
-    /// line helpers, the custom folder lines and the import error window from them.
+    /// line helpers, the custom folder lines, the file reader and the import error window from
+    /// them.
     /// </summary>
     class Configuration_Win7
     {
@@ -296,7 +298,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_InitializeFromJSON(String path)
         {
-            JSON_ConfFile_Win7 confFile = Read_ConfFile<JSON_ConfFile_Win7>(_owner, path, "Windows 7");
+            JSON_ConfFile_Win7 confFile = Read_ConfFile<JSON_ConfFile_Win7>(_owner, path);
             JSON_Configuration_Win7 sections = confFile == null ? new JSON_Configuration_Win7() : confFile.Configuration;
 
             _owner.metroToggle_CF_ImportNavPane.Enabled = _owner.metroToggle_CF_ImportNavPane.Checked = sections.NavigationPane;
@@ -313,7 +315,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_JSON(String path)
         {
-            JSON_ConfFile_Win7 confFile = Read_ConfFile<JSON_ConfFile_Win7>(_owner, path, "Windows 7");
+            JSON_ConfFile_Win7 confFile = Read_ConfFile<JSON_ConfFile_Win7>(_owner, path);
             if (confFile == null)
             {
                 return;
@@ -392,12 +394,13 @@ namespace PriroRen
 
         /// <summary>
         /// Returns the file read as T, or shows Form_ImportConfigurationError over owner and
-        /// returns null when the file cannot be read, is not JSON, has no Configuration block or
-        /// comes from another Windows: its OsVersion, the product name it was exported on, must
-        /// start with windows, as the product name must for Program.CreateMainForm to pick the form.
-        /// The checks look at the JSON itself, as the root classes share no type.
+        /// returns null when the file cannot be read, is not JSON, has no Configuration block,
+        /// comes from another Windows (its OsVersion, the product name it was exported on, must
+        /// pick owner's form in Program.FormOf), lacks a section that its Configuration block
+        /// flags or holds a custom folder without its name, path or icon. The checks look at the
+        /// JSON, as the root classes share no type.
         /// </summary>
-        public static T Read_ConfFile<T>(Form owner, String path, String windows) where T : class
+        public static T Read_ConfFile<T>(Form owner, String path) where T : class
         {
             String reason;
             try
@@ -409,13 +412,32 @@ namespace PriroRen
                 {
                     reason = "The file has no Configuration block.";
                 }
-                else if (osVersion == null || !osVersion.StartsWith(windows))
+                else if (Program.FormOf(osVersion ?? "") != owner.GetType())
                 {
-                    reason = "The file comes from " + (osVersion ?? "an unknown Windows version") + ", not from " + windows + ".";
+                    reason = "The file comes from " + (osVersion ?? "an unknown Windows version") + ", whose settings this window does not take.";
                 }
                 else
                 {
-                    return JsonConvert.DeserializeObject<T>(json);
+                    // Each flag on names its section, but custom folders are in the ThisPC one;
+                    // a section that T does not have (Windows 8's Taskbar) is not imported. The
+                    // file is looked at as T, so that a value reads as the import reads it.
+                    T file = JsonConvert.DeserializeObject<T>(json);
+                    JObject read = JObject.FromObject(file);
+                    String missing = ((JObject)read["Configuration"]).Properties().Where(flag => (bool)flag.Value)
+                        .Select(flag => flag.Name == "CustomFoldersThisPC" ? "ThisPC" : flag.Name)
+                        .FirstOrDefault(section => read.ContainsKey(section) && !(read[section] is JObject));
+                    if (missing != null)
+                    {
+                        reason = "The file has no " + missing + " section, which its Configuration block flags.";
+                    }
+                    else if (read.SelectTokens("..CustomFolders[*]").Any(folder => !folder.HasValues || folder.Values().Any(value => value.Type == JTokenType.Null)))
+                    {
+                        reason = "A custom folder of the file lacks its name, path or icon.";
+                    }
+                    else
+                    {
+                        return file;
+                    }
                 }
             }
             catch (Exception e)

@@ -174,7 +174,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_InitializeFromJSON(String path)
         {
-            JSON_ConfFile_Win8 confFile = Read_ConfFile<JSON_ConfFile_Win8>(_owner, path, "Windows 8");
+            JSON_ConfFile_Win8 confFile = Read_ConfFile<JSON_ConfFile_Win8>(_owner, path);
             JSON_Configuration_Win10 sections = confFile == null ? new JSON_Configuration_Win10() : confFile.Configuration;
 
             _owner.metroToggle_CF_ImportNavPane.Enabled = _owner.metroToggle_CF_ImportNavPane.Checked = sections.NavigationPane;
@@ -192,7 +192,7 @@ namespace PriroRen
         /// </summary>
         public void Configuration_Import_JSON(String path)
         {
-            JSON_ConfFile_Win8 confFile = Read_ConfFile<JSON_ConfFile_Win8>(_owner, path, "Windows 8");
+            JSON_ConfFile_Win8 confFile = Read_ConfFile<JSON_ConfFile_Win8>(_owner, path);
             if (confFile == null)
             {
                 return;

@@ -34,8 +34,7 @@ namespace PriroRen
 
         /// <summary>
         /// -win7, -win8 and -win10 force that form, -test sets test mode. Without a forced form,
-        /// a product name starting "Windows 7" or "Windows 8" picks that form, anything else the
-        /// Windows 10 one.
+        /// the product name picks it (FormOf).
         /// </summary>
         public static Form_Home_Base CreateMainForm(string[] args)
         {
@@ -50,13 +49,26 @@ namespace PriroRen
                 windowsVersion = (string)new RegistryFunctions().ReadRegistryValue(hKeyLocalMachine, @"SOFTWARE\Microsoft\Windows NT\CurrentVersion", "ProductName") ?? "";
             }
 
-            if (args.Contains("-win7") || windowsVersion.StartsWith("Windows 7"))
+            if (args.Contains("-win7") || FormOf(windowsVersion) == typeof(Form_Home_Win7))
                 MainForm = new Form_Home_Win7();
-            else if (args.Contains("-win8") || windowsVersion.StartsWith("Windows 8"))
+            else if (args.Contains("-win8") || FormOf(windowsVersion) == typeof(Form_Home_Win8))
                 MainForm = new Form_Home_Win8();
             else
                 MainForm = new Form_Home_Win10();
             return MainForm;
+        }
+
+        /// <summary>
+        /// The main form of a Windows product name: one starting "Windows 7" or "Windows 8" picks
+        /// that form, anything else the Windows 10 one.
+        /// </summary>
+        public static Type FormOf(string productName)
+        {
+            if (productName.StartsWith("Windows 7"))
+                return typeof(Form_Home_Win7);
+            if (productName.StartsWith("Windows 8"))
+                return typeof(Form_Home_Win8);
+            return typeof(Form_Home_Win10);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace PriroRen.Tests
@@ -78,6 +79,42 @@ namespace PriroRen.Tests
 
                 Assert.IsType<Form_ImportConfigurationError>(Assert.Single(answered));
                 Assert.Equal("Configuration import error", answered[0].Text);
+                foreach (ToggleButton toggle in new[] { home.metroToggle_CF_ImportNavPane, home.metroToggle_CF_ImportThisPC, home.metroToggle_CF_ImportCustomFolders, home.metroToggle_CF_ImportShellFolders, home.metroToggle_CF_ImportTaskbar })
+                    Assert.False(toggle.Enabled || toggle.Checked);
+            });
+        }
+
+        [Theory]
+        [InlineData("Taskbar", null)]
+        [InlineData(null, "Windows 7 Professional")]
+        public void AFileLackingAFlaggedSectionOrFromAnotherWindowsIsRefusedOnBrowseAndOnImport(string sectionRemoved, string osVersion)
+        {
+            TestSupport.OnUiThread(() =>
+            {
+                var home = TestSupport.Start<Form_Home_Win10>("Windows 10 Pro");
+                var conf = TestSupport.Field<Configuration_Win10>(home, "functionConf");
+                home.metroToggle_CF_ExportNavPane.Checked = home.metroToggle_CF_ExportTaskbar.Checked = true;
+                home.metroToggle_TB_TaskView.Checked = false;
+                JObject json = JObject.Parse(conf.Configuration_Export_JSON());
+                string good = Path.Combine(TestSupport.NewFolder(), "good.json"), bad = Path.Combine(TestSupport.NewFolder(), "bad.json");
+                File.WriteAllText(good, json.ToString());
+                if (sectionRemoved != null)
+                    json.Remove(sectionRemoved);
+                else
+                    json["OsVersion"] = osVersion;
+                File.WriteAllText(bad, json.ToString());
+                conf.Configuration_Import_InitializeFromJSON(good);
+                Assert.True(home.metroToggle_CF_ImportTaskbar.Checked);
+
+                var answered = TestSupport.Answering(DialogResult.OK, () =>
+                {
+                    conf.Configuration_Import_JSON(bad);
+                    conf.Configuration_Import_InitializeFromJSON(bad);
+                });
+
+                Assert.Equal(2, answered.Count);
+                Assert.All(answered, window => Assert.IsType<Form_ImportConfigurationError>(window));
+                Assert.Equal(1, TestSupport.UserValue(Explorer + @"\Advanced", "ShowTaskViewButton"));
                 foreach (ToggleButton toggle in new[] { home.metroToggle_CF_ImportNavPane, home.metroToggle_CF_ImportThisPC, home.metroToggle_CF_ImportCustomFolders, home.metroToggle_CF_ImportShellFolders, home.metroToggle_CF_ImportTaskbar })
                     Assert.False(toggle.Enabled || toggle.Checked);
             });
