@@ -59,11 +59,11 @@ namespace PriroRen
             // Parent must be set, since the control fills itself with its parent's color.
             G.Clear(Parent.BackColor);
             var Text = Checked ? TextOn : TextOff;
-            // Measures the label with more characters so the slider keeps one width in both
-            // states. For example, with Width 60 and text width 20, the text starts at x 40 and
-            // the slider is 32 wide.
-            var TextSize = G.MeasureString(TextOff.Length > TextOn.Length ? TextOff : TextOn, Font);
-            var TextRect = new RectangleF(Width - TextSize.Width, 1, TextSize.Width, Height - 3);
+            // Measures both labels and gives the text the width of the wider one, so the slider
+            // keeps one width in both states. For example, with Width 60 and text width 20, the
+            // text starts at x 40 and the slider is 32 wide.
+            var TextWidth = Math.Max(G.MeasureString(TextOn, Font).Width, G.MeasureString(TextOff, Font).Width);
+            var TextRect = new RectangleF(Width - TextWidth, 1, TextWidth, Height - 3);
             var SliderRect = new RectangleF(1, 1, TextRect.X - (TextOffset.HasValue ? TextOffset.Value : 8), Height - 3);
             using (var TextBrush = new SolidBrush(FontColor))
             using (var TextFormat = new StringFormat())
