@@ -54,8 +54,10 @@ namespace PriroRen
             // The icon is stored as "library,index", for example
             // "<SystemDirectory>\imageres.dll,4", while an .ico file is stored as its plain path.
             iconFile = iconFile = iconDll + "," + iconId;
-            // Size 45 matches the 45x45 preview box.
-            pictureBox_IconCustomFolder.Image = winIco.GetIconFromGroup("shell32.dll", 4, 45).ToBitmap();
+            // The preview is read from that same library and index, as the custom folders list
+            // reads the stored icon.
+            using (Icon defaultIcon = new IconExtractor(iconDll).GetIcon(iconId))
+                pictureBox_IconCustomFolder.Image = defaultIcon.ToBitmap();
 
             Languages_Base.set_AddCustomFolder(this);
             // This runs after the language texts are set, so the Add button starts in Fill mode
@@ -145,6 +147,7 @@ namespace PriroRen
                 }
                 this.metroTextBox_CutomFolderForm_Name.Text = _path;
             }
+            folderBrowserDialog.Dispose();
         }
 
         private void metroButton_CutomFolderForm_Add_Click(object sender, EventArgs e)
@@ -179,6 +182,8 @@ namespace PriroRen
             // The picker opens on the current library and index.
             IconPickerDialog iptD = new IconPickerDialog(isDllIco, iconId, iconDll);
             DialogResult result = iptD.ShowDialog(this);
+            // Only the chosen file and index are read afterwards, and they outlive the dialog.
+            iptD.Dispose();
             if (result == DialogResult.OK)
             {
                 string tmpFile = iptD.FileName;
@@ -215,7 +220,8 @@ namespace PriroRen
                     MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                this.Icon = newIcon;
+                // The window keeps its own copy, so newIcon can be released.
+                this.Icon = (Icon)newIcon.Clone();
                 this.pictureBox_IconCustomFolder.Image = this.Icon.ToBitmap();
                 newIcon.Dispose();
                 // FillPink marks that a path, name or icon change is pending.

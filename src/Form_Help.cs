@@ -154,6 +154,7 @@ namespace PriroRen
             // processes through the shell by default.
             process.StartInfo.FileName = "http://www.vendor.example/";
             process.Start();
+            process.Dispose();
         }
 
         public void Set_HelpText(string languageCode, string windowsVersion)

@@ -33,10 +33,10 @@ namespace PriroRen
                 panelMouseDownLocation = e.Location;
         }
 
-        protected Form_Help helpForm;
+        protected static Form_Help helpForm;
         /// <summary>
-        /// Static, so it is shared by every instance of this form. helpForm is only used while this
-        /// is true.
+        /// Static, like helpForm, so it is shared by every instance of this form. helpForm is only
+        /// used while this is true.
         /// </summary>
         public static Boolean isHelpOpen;
         #endregion 1-Drag window

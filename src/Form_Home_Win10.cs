@@ -473,13 +473,14 @@ namespace PriroRen
                 function.AddDGV_ThisPCCustomFolder(winForm.CustomFolderName, winForm.CustomFolderPath, winForm.CustomFolderIconFile, winForm.CustomFolderIcon);
                 this.SetPageModified(true);
             }
+            winForm.Dispose();
         }
 
         void metroButton_TP_RemoveCustomFolder_Click(object sender, EventArgs e)
         {
-            // The Rows.Count check guards against an empty grid. The row to remove is the one
-            // holding the first selected cell.
-            if (dataGridView_TP_CustomFolders.Rows.Count > 0)
+            // The SelectedCells.Count check guards against an empty grid or no selection. The row
+            // to remove is the one holding the first selected cell.
+            if (dataGridView_TP_CustomFolders.SelectedCells.Count > 0)
             {
                 // Column 2 holds the value that RemoveDGV_ThisPcCustomFolder uses to identify the
                 // folder.
@@ -615,7 +616,7 @@ namespace PriroRen
             }
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            saveFileDialog1.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "| *.json";
+            saveFileDialog1.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "|*.json";
             saveFileDialog1.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
             saveFileDialog1.ShowDialog();
 

@@ -261,15 +261,16 @@ namespace PriroRen
 				// Computer page is applied.
 				SetPageModified(true);
 			}
+			AddFolderDialog.Dispose();
 		}
 		
 		void metroButton_TP_RemoveCustomFolder_Click(object sender, EventArgs e)
 		{
-			if (dataGridView_TP_CustomFolders.Rows.Count > 0)
+			if (dataGridView_TP_CustomFolders.SelectedCells.Count > 0)
 			{
 				// Uses the row of the first selected cell, and the third column holds the key
-				// passed for removal. The count check guards only an empty grid; with rows but no
-				// selection, SelectedCells[0] throws.
+				// passed for removal. The count check also covers an empty grid, which has no
+				// selected cell.
 				function.RemoveDGV_ThisPcCustomFolder(dataGridView_TP_CustomFolders.Rows[dataGridView_TP_CustomFolders.SelectedCells[0].RowIndex].Cells[2].Value.ToString());
 				SetPageModified(true);
 			}
@@ -385,7 +386,7 @@ namespace PriroRen
 			else
 			{
 				SaveFileDialog ExportConfigurationltm = new SaveFileDialog();
-				ExportConfigurationltm.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "| *.json";
+				ExportConfigurationltm.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "|*.json";
 				ExportConfigurationltm.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
 				ExportConfigurationltm.ShowDialog();
 				if (ExportConfigurationltm.FileName != "")

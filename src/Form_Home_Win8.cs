@@ -351,16 +351,16 @@ namespace PriroRen
                 // This PC page's Apply confirms it.
                 this.SetPageModified(true);
             }
+            formFolder.Dispose();
         }
 
         private void metroButton_TP_RemoveCustomFolder_Click(object sender, EventArgs e)
         {
-            if (this.dataGridView_TP_CustomFolders.Rows.Count > 0)
+            if (this.dataGridView_TP_CustomFolders.SelectedCells.Count > 0)
             {
                 // Removes the row holding the current selection, not every selected row. Column 2
-                // of the grid is the key handed to the remove call. SelectedCells[0] is read with
-                // no check, so this handler assumes at least one cell is selected whenever the
-                // grid has rows.
+                // of the grid is the key handed to the remove call. With no cell selected, nothing
+                // is removed.
                 this.function.RemoveDGV_ThisPcCustomFolder(this.dataGridView_TP_CustomFolders.Rows[this.dataGridView_TP_CustomFolders.SelectedCells[0].RowIndex].Cells[2].Value.ToString());
                 this.SetPageModified(true);
             }
@@ -466,7 +466,7 @@ namespace PriroRen
             }
 
             SaveFileDialog saveFileDlg = new SaveFileDialog();
-            saveFileDlg.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "| *.json";
+            saveFileDlg.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "|*.json";
             saveFileDlg.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
             saveFileDlg.ShowDialog();
 

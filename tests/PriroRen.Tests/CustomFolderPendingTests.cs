@@ -31,6 +31,12 @@ namespace PriroRen.Tests
                 Click(home.btnApply);
 
                 Assert.Equal(new[] { kept }, TestSupport.CurrentUser.OpenSubKey(NameSpace).GetSubKeyNames());
+
+                // With no row selected, Remove removes nothing.
+                var grid = TestSupport.Field<DataGridView>(home, "dataGridView_TP_CustomFolders");
+                grid.ClearSelection();
+                TestSupport.Call(home, "metroButton_TP_RemoveCustomFolder_Click", null, EventArgs.Empty);
+                Assert.Equal(1, grid.Rows.Count);
             });
         }
 

@@ -75,6 +75,12 @@ namespace PriroRen.Tests
                     else
                         Assert.Contains("Work", Languages_Win10.set_CustomFoldersImportTextError(folders) + Languages_Win10.set_ShellFoldersImportTextError(folders) + Languages_Win10.get_AddCustomFolderDefaultPathTxt());
                 }
+
+                // Another main window shows the help window that this one opened, in its language.
+                Form_Home_Base other = Program.CreateMainForm(new string[0]);
+                other.Show();
+                TestSupport.Call(other, "Form_Help_Click", null, EventArgs.Empty);
+                other.cbLanguages.SelectedIndex = 1;
             });
         }
 
