@@ -46,6 +46,9 @@ namespace PriroRen
                 {
                     _Value = value;
                     SendPropertyChanged("Value");
+                    // A text function reads Value, so the shown text changes with it.
+                    if (_TextFunc != null)
+                        SendPropertyChanged("Text");
                 }
             }
         }

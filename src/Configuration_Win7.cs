@@ -221,12 +221,12 @@ namespace PriroRen
                 batch.Add(RegAdd(folderCLSID + @"\Instance", "CLSID", "REG_SZ", "{0afaced1-e828-11d1-9187-b532f1e9575d}"));
                 batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag", "Attributes", 21));
                 batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag", "Target", "REG_EXPAND_SZ", nameAndPath[1]));
-                // AddCustomFolderThisPC creates the tab keys under ShellEx empty and writes their
-                // values under InitPropertyBag; the script does the same.
+                // AddCustomFolderThisPC creates the tab keys under ShellEx and writes each handler
+                // GUID there; the script does the same.
                 for (int i = 0; i < tabs.Length; i++)
                 {
                     batch.Add(RegAdd(folderCLSID + @"\ShellEx\PropertySheetHandlers\" + tabs[i]));
-                    batch.Add(RegAdd(folderCLSID + @"\Instance\InitPropertyBag\" + tabs[i], "", "REG_SZ", tabsCLSID[i]));
+                    batch.Add(RegAdd(folderCLSID + @"\ShellEx\PropertySheetHandlers\" + tabs[i], "", "REG_SZ", tabsCLSID[i]));
                 }
                 batch.Add(RegAdd(folderCLSID + @"\ShellFolder", "Attributes", -260046771));
                 batch.Add(RegAdd(folderCLSID + @"\ShellFolder", "WantsFORPARSING", "REG_SZ", ""));

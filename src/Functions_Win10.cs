@@ -665,13 +665,13 @@ namespace PriroRen
                 var dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\Windows\Recent");
                 foreach (FileInfo file in dir.GetFiles())
                 {
-                    // A file held open elsewhere makes Delete throw, which stops the rest of this
-                    // method, including the registry reset below.
-                    file.Delete();
+                    // A file held open elsewhere, such as a jump list the shell is using, makes
+                    // Delete throw: it is left in place, and the rest is still cleared.
+                    try { file.Delete(); } catch (IOException) { }
                 }
                 foreach (DirectoryInfo d in dir.GetDirectories())
                 {
-                    d.Delete(true);
+                    try { d.Delete(true); } catch (IOException) { }
                 }
             }
 
@@ -680,11 +680,11 @@ namespace PriroRen
                 var dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\Windows\Recent\AutomaticDestinations");
                 foreach (FileInfo file in dir.GetFiles())
                 {
-                    file.Delete();
+                    try { file.Delete(); } catch (IOException) { }
                 }
                 foreach (DirectoryInfo d in dir.GetDirectories())
                 {
-                    d.Delete(true);
+                    try { d.Delete(true); } catch (IOException) { }
                 }
             }
 
@@ -693,11 +693,11 @@ namespace PriroRen
                 var dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\Windows\Recent\CustomDestinations");
                 foreach (FileInfo file in dir.GetFiles())
                 {
-                    file.Delete();
+                    try { file.Delete(); } catch (IOException) { }
                 }
                 foreach (DirectoryInfo d in dir.GetDirectories())
                 {
-                    d.Delete(true);
+                    try { d.Delete(true); } catch (IOException) { }
                 }
             }
 
@@ -1550,6 +1550,7 @@ namespace PriroRen
                 }  
             }
 
+            keyListGUIDsFolders.Close();
             return listGUID;
         }
 
@@ -1643,10 +1644,10 @@ namespace PriroRen
             // The Target is stored as an expandable string, so environment variables in the chosen
             // path are expanded when it is read.
             regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag", "Target", folderPath, RegistryValueKind.ExpandString);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 1 general", "", @"{21b22460-3aea-1069-a2dc-08002b30309d}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 2 customize", "", @"{ef43ecfe-2ab9-4632-bf21-58909dd177f0}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 3 sharing", "", @"{f81e9010-6ea4-11ce-a7ff-00aa003ca9f6}", RegistryValueKind.String);
-            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\Instance\InitPropertyBag\tab 4 security", "", @"{1f2e5c40-9550-11ce-99d2-00aa006e086c}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 1 general", "", @"{21b22460-3aea-1069-a2dc-08002b30309d}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 2 customize", "", @"{ef43ecfe-2ab9-4632-bf21-58909dd177f0}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 3 sharing", "", @"{f81e9010-6ea4-11ce-a7ff-00aa003ca9f6}", RegistryValueKind.String);
+            regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellEx\PropertySheetHandlers\tab 4 security", "", @"{1f2e5c40-9550-11ce-99d2-00aa006e086c}", RegistryValueKind.String);
             regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "Attributes", -260046771, RegistryValueKind.DWord);
             regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "WantsFORPARSING", "", RegistryValueKind.String);
             regFunc.WriteValue(hKeyCurrentUser, @"SOFTWARE\Classes\CLSID\" + folderGUID + @"\ShellFolder", "HideAsDeletePerUser", "", RegistryValueKind.String);
@@ -1713,6 +1714,8 @@ namespace PriroRen
             {
                 keyCLSID.DeleteSubKeyTree(folderGUID);
             }
+            keyMyComputer.Close();
+            keyCLSID.Close();
 
         }
         #endregion

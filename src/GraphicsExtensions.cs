@@ -103,8 +103,8 @@ namespace PriroRen
         public static void DrawRoundedRectangle(this Graphics graphics, Pen pen, float x, float y, float width, float height, float radius)
         {
             var rectangle = new RectangleF(x, y, width, height);
-            var path = GenerateRoundedRectangle(graphics, rectangle, radius);
-            graphics.DrawPath(pen, path);
+            using (var path = GenerateRoundedRectangle(graphics, rectangle, radius))
+                graphics.DrawPath(pen, path);
         }
 
         public static void DrawRoundedRectangle(this Graphics graphics, Pen pen, int x, int y, int width, int height, int radius)
@@ -115,8 +115,8 @@ namespace PriroRen
         public static void FillRoundedRectangle(this Graphics graphics, Brush brush, float x, float y, float width, float height, float radius)
         {
             var rectangle = new RectangleF(x, y, width, height);
-            var path = GenerateRoundedRectangle(graphics, rectangle, radius);
-            graphics.FillPath(brush, path);
+            using (var path = GenerateRoundedRectangle(graphics, rectangle, radius))
+                graphics.FillPath(brush, path);
         }
 
         public static void FillRoundedRectangle(this Graphics graphics, Brush brush, int x, int y, int width, int height, int radius)

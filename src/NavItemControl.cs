@@ -14,8 +14,9 @@ namespace PriroRen
     public class NavItemControl : UserControl
     {
         /// <summary>
-        /// Every constructed instance joins this app-wide list and leaves when its handle is
-        /// destroyed. IsSelected walks it so that at most one item shows as selected.
+        /// Every constructed instance joins this app-wide list, leaves when its handle is destroyed
+        /// and joins again when a new handle is created. IsSelected walks it so that at most one
+        /// item shows as selected.
         /// </summary>
         private static List<NavItemControl> _NavControls = new List<NavItemControl>();
 
@@ -49,7 +50,7 @@ namespace PriroRen
 
                     foreach (NavItemControl c in _NavControls)
                     {
-                        if (c != this)
+                        if (value && c != this)
                         {
                             // Writes the field rather than the property so deselecting others does
                             // not start another walk over the list.
@@ -136,6 +137,18 @@ namespace PriroRen
             _BackColor = BackColor;
 
             _NavControls.Add(this);
+        }
+
+        /// <summary>
+        /// Joins the navigation control list again when its handle is created anew, for example
+        /// after a style change or a move to another parent.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (!_NavControls.Contains(this))
+                _NavControls.Add(this);
+
+            base.OnHandleCreated(e);
         }
 
         /// <summary>

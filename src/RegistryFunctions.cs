@@ -30,10 +30,11 @@ namespace PriroRen
             {
                 // A value that exists but holds no data still counts as present, because only a
                 // missing name makes GetValue return null.
-                if (sk1.GetValue(keyName) == null)
-                {
-                    return false;
-                }
+                using (sk1)
+                    if (sk1.GetValue(keyName) == null)
+                    {
+                        return false;
+                    }
             }
             return true;
         }
@@ -45,6 +46,7 @@ namespace PriroRen
             {
                 return false;
             }
+            sk1.Close();
             return true;
         }
         public bool WriteValue(RegistryKey baseRegistryKey, string subKey, string valueName, object value, RegistryValueKind valueKind)
@@ -54,15 +56,15 @@ namespace PriroRen
                 var rk = baseRegistryKey;
 
                 //If the RegistryKey doesn't exist I create it
-                if (rk.OpenSubKey(subKey, true) == null)
-                {
-                    rk.CreateSubKey(subKey);
-                }
-                // Opened again after creation so the handle is writable, since CreateSubKey's own
-                // returned key is not kept here.
                 RegistryKey sk1 = rk.OpenSubKey(subKey, true);
+                if (sk1 == null)
+                {
+                    // The key CreateSubKey returns is writable.
+                    sk1 = rk.CreateSubKey(subKey);
+                }
 
-                sk1.SetValue(valueName, value, valueKind);
+                using (sk1)
+                    sk1.SetValue(valueName, value, valueKind);
                 return true;
             }
             catch (Exception e)
@@ -92,6 +94,10 @@ namespace PriroRen
                 Console.WriteLine(e + " - Reading registry " + keyName);
                 return null;
             }
+            finally
+            {
+                sk1.Close();
+            }
         }
         public bool DeleteRegistryValue(RegistryKey baseRegistryKey, string subKey, string keyName)
         {
@@ -106,6 +112,7 @@ namespace PriroRen
                 {
                     sk1.DeleteValue(keyName);
                 }
+                sk1.Close();
                 return true;
             }
             catch (Exception e)
@@ -121,10 +128,12 @@ namespace PriroRen
                 var rk = baseRegistryKey;
 
                 // A key that already exists is left as it is and still counts as success.
-                if (rk.OpenSubKey(subKey, true) == null)
+                RegistryKey sk1 = rk.OpenSubKey(subKey, true);
+                if (sk1 == null)
                 {
-                    rk.CreateSubKey(subKey);
+                    sk1 = rk.CreateSubKey(subKey);
                 }
+                sk1.Close();
                 return true;
             }
             catch (Exception e)

@@ -61,6 +61,9 @@ namespace PriroRen
                     return color;
                 return ThemeColor.Find(Color.Transparent);
             }
+            // A ThemeColor converts to itself, as CanConvertFrom reports.
+            if (value is ThemeColor)
+                return value;
             return base.ConvertFrom(context, culture, value);
         }
 

@@ -61,6 +61,9 @@ namespace PriroRen
                     return color;
                 return new ThemeFont();
             }
+            // A ThemeFont converts to itself, as CanConvertFrom reports.
+            if (value is ThemeFont)
+                return value;
             return base.ConvertFrom(context, culture, value);
         }
 

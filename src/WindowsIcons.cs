@@ -15,6 +15,9 @@ namespace PriroRen
 		private static extern IntPtr LoadLibrary([MarshalAs(UnmanagedType.LPStr)] string lpFileName);
 
 		[DllImport("kernel32.dll")]
+		private static extern bool FreeLibrary(IntPtr hModule);
+
+		[DllImport("kernel32.dll")]
 		private static extern IntPtr FindResource(IntPtr hModule, int lpName, int lpType);
 
 		[DllImport("kernel32.dll", SetLastError = true)]
@@ -32,6 +35,9 @@ namespace PriroRen
 		[DllImport("kernel32.dll", SetLastError = true)]
 		private static extern uint SizeofResource(IntPtr hModule, IntPtr hResInfo);
 
+		[DllImport("user32.dll")]
+		private static extern bool DestroyIcon(IntPtr hIcon);
+
 		// Returns icon of given group
 		public Icon GetIconFromGroup(string file, int groupId, int size)
 		{
@@ -45,6 +51,7 @@ namespace PriroRen
 				// on with a null resource handle.
 				if (grp == IntPtr.Zero && Program.ForcedOSVersion)
 				{
+					FreeLibrary(lib);
 					return null;
 				}
 				// Load resource
@@ -67,7 +74,11 @@ namespace PriroRen
 				// resources; size is passed again so the image is scaled to the requested square
 				// size.
 				IntPtr icon = CreateIconFromResourceEx(sourceData, size1, true, 0x00030000, size, size, 0);
-				Icon ico = Icon.FromHandle(icon);
+				// FromHandle does not own the handle: the icon returned is a copy, and the handle
+				// and the library are released.
+				Icon ico = (Icon)Icon.FromHandle(icon).Clone();
+				DestroyIcon(icon);
+				FreeLibrary(lib);
 
 
 				// Return new icon

@@ -6,8 +6,8 @@
  *
  * Every library name loads. Every library holds ICON_GROUPS icon groups, and every group and
  * every icon resolves to one blank 16x16 icon image. CreateIconFromResourceEx returns a blank
- * libgdiplus bitmap of the asked size, which is what Mono's Icon.FromHandle takes. PickIconDlg
- * answers OK with the file and index it was given.
+ * libgdiplus bitmap of the asked size, which is what Mono's Icon.FromHandle takes, and DestroyIcon
+ * disposes of it. PickIconDlg answers OK with the file and index it was given.
  */
 #include <dlfcn.h>
 #include <stdint.h>
@@ -105,6 +105,13 @@ void *CreateIconFromResourceEx(const unsigned char *bits, uint32_t size, int ico
     if (create == NULL || create(cx > 0 ? cx : ICON_SIZE, cy > 0 ? cy : ICON_SIZE, 0, 0x26200A, NULL, &bitmap) != 0)
         return NULL;
     return bitmap;
+}
+
+int DestroyIcon(void *icon)
+{
+    typedef int (*DisposeImage)(void *image);
+    DisposeImage dispose = (DisposeImage)dlsym(dlopen("libgdiplus.so.0", RTLD_LAZY), "GdipDisposeImage");
+    return dispose != NULL && dispose(icon) == 0;
 }
 
 /* shell32 */
