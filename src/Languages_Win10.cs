@@ -23,11 +23,11 @@ namespace PriroRen
         public static void set_Home(Form_Home_Win10 _owner, string windowsVersion)
         {
             // Language Selected
-            JObject jLangHome = JObject.Parse(Languages_Win10._languageFile);
+            JObject json = JObject.Parse(Languages_Win10._languageFile);
             // Each level is turned back into text and parsed again, so each lookup works on a
             // separate copy of that section.
-            JObject jLangSelect = JObject.Parse(jLangHome["Home"].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect[Program._languageSelected].ToString());
+            JObject jHome = JObject.Parse(json["Home"].ToString());
+            JObject jLangSelected = JObject.Parse(jHome[Program._languageSelected].ToString());
 
             JObject jTab = JObject.Parse(jLangSelected["Tab"].ToString());
             JObject jGroupBox = JObject.Parse(jLangSelected["GroupBox"].ToString());
@@ -124,25 +124,25 @@ namespace PriroRen
         public static string set_CustomFoldersImportTextError(ArrayList errorCustomFolders)
         {
             JObject json = JObject.Parse(Languages_Win10._languageFile);
-            JObject jProgress = JObject.Parse(json["Error"].ToString());
-            JObject jLangSelect = JObject.Parse(jProgress[Program._languageSelected].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect["Text"].ToString());
+            JObject jError = JObject.Parse(json["Error"].ToString());
+            JObject jLangSelected = JObject.Parse(jError[Program._languageSelected].ToString());
+            JObject jText = JObject.Parse(jLangSelected["Text"].ToString());
 
             // A null title token concatenates as an empty string here, unlike the ToString calls.
-            string titre = "<b>" + jLangSelected["CustomFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
+            string titre = "<b>" + jText["CustomFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
 
             // With an empty list the result is just the title and an empty list element.
             foreach (String[] folderArray in errorCustomFolders)
             {
                 // Each entry's template comes from the language file and is expected to supply its
                 // own list item markup.
-                string texte = Environment.NewLine + jLangSelected["CustomFoldersText"];
+                string texte = Environment.NewLine + jText["CustomFoldersText"];
                 // Each placeholder is replaced on every occurrence. A null array element makes
                 // Replace remove the placeholder.
                 texte = texte.Replace("!DRIVE!", folderArray[2]);
                 texte = texte.Replace("!FOLDERNAME!", folderArray[0]);
                 texte = texte.Replace("!FOLDERPATH!", folderArray[1]);
-                texte = texte.Replace("!THISPC!", jLangSelected["ThisPC"].ToString());
+                texte = texte.Replace("!THISPC!", jText["ThisPC"].ToString());
                 titre = titre + texte;
             }
             titre = titre + "</ul>" + Environment.NewLine;
@@ -155,15 +155,15 @@ namespace PriroRen
         public static string set_ShellFoldersImportTextError(ArrayList errorShellFolders)
         {
             JObject json = JObject.Parse(Languages_Win10._languageFile);
-            JObject jProgress = JObject.Parse(json["Error"].ToString());
-            JObject jLangSelect = JObject.Parse(jProgress[Program._languageSelected].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect["Text"].ToString());
+            JObject jError = JObject.Parse(json["Error"].ToString());
+            JObject jLangSelected = JObject.Parse(jError[Program._languageSelected].ToString());
+            JObject jText = JObject.Parse(jLangSelected["Text"].ToString());
 
-            string titre = "<b>" + jLangSelected["ShellFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
+            string titre = "<b>" + jText["ShellFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
 
             foreach (String[] folderArray in errorShellFolders)
             {
-                string texte = Environment.NewLine + jLangSelected["ShellFoldersText"];
+                string texte = Environment.NewLine + jText["ShellFoldersText"];
                 texte = texte.Replace("!DRIVE!", folderArray[2]);
                 texte = texte.Replace("!FOLDERNAME!", folderArray[0]);
                 texte = texte.Replace("!FOLDERPATH!", folderArray[1]);
@@ -181,10 +181,10 @@ namespace PriroRen
         {
             JObject json = JObject.Parse(Languages_Win10._languageFile);
             JObject jAddCustomFolder = JObject.Parse(json["AddCustomFolder"].ToString());
-            JObject jLangSelect = JObject.Parse(jAddCustomFolder[Program._languageSelected].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect["Text"].ToString());
+            JObject jLangSelected = JObject.Parse(jAddCustomFolder[Program._languageSelected].ToString());
+            JObject jText = JObject.Parse(jLangSelected["Text"].ToString());
 
-            return jLangSelected["itm_FolderTxt"].ToString();
+            return jText["itm_FolderTxt"].ToString();
         }
     }
 }

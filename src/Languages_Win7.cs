@@ -22,9 +22,9 @@ namespace PriroRen
         public static void set_Home(Form_Home_Win7 _owner)
         {
             // Language Selected
-            JObject jLangHome = JObject.Parse(Languages_Win7._languageFile);
-            JObject jLangSelect = JObject.Parse(jLangHome["Home"].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect[Program._languageSelected].ToString());
+            JObject json = JObject.Parse(Languages_Win7._languageFile);
+            JObject jHome = JObject.Parse(json["Home"].ToString());
+            JObject jLangSelected = JObject.Parse(jHome[Program._languageSelected].ToString());
 
             JObject jTab = JObject.Parse(jLangSelected["Tab"].ToString());
             JObject jGroupBox = JObject.Parse(jLangSelected["GroupBox"].ToString());
@@ -86,9 +86,9 @@ namespace PriroRen
         public static void set_AddCustomFolder(Form_AddCustomFolder _owner)
         {
             // Language Selected
-            JObject jLangAddCustomFolder = JObject.Parse(Languages_Win7._languageFile);
-            JObject jLang = JObject.Parse(jLangAddCustomFolder["AddCustomFolder"].ToString());
-            JObject jLangSelected = JObject.Parse(jLang[Program._languageSelected].ToString());
+            JObject json = JObject.Parse(Languages_Win7._languageFile);
+            JObject jAddCustomFolder = JObject.Parse(json["AddCustomFolder"].ToString());
+            JObject jLangSelected = JObject.Parse(jAddCustomFolder[Program._languageSelected].ToString());
 
             JObject jForm = JObject.Parse(jLangSelected["Form"].ToString());
             JObject jButton = JObject.Parse(jLangSelected["Button"].ToString());
@@ -120,21 +120,21 @@ namespace PriroRen
         public static string set_CustomFoldersImportTextError(ArrayList errorCustomFolders)
         {
             JObject json = JObject.Parse(Languages_Win7._languageFile);
-            JObject jProgress = JObject.Parse(json["Error"].ToString());
-            JObject jLangSelect = JObject.Parse(jProgress[Program._languageSelected].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect["Text"].ToString());
+            JObject jError = JObject.Parse(json["Error"].ToString());
+            JObject jLangSelected = JObject.Parse(jError[Program._languageSelected].ToString());
+            JObject jText = JObject.Parse(jLangSelected["Text"].ToString());
 
-            string titre = "<b>" + jLangSelected["CustomFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
+            string titre = "<b>" + jText["CustomFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
 
             foreach (String[] folderArray in errorCustomFolders)
             {
-                string texte = Environment.NewLine + jLangSelected["CustomFoldersText"];
+                string texte = Environment.NewLine + jText["CustomFoldersText"];
                 texte = texte.Replace("!DRIVE!", folderArray[2]);
                 texte = texte.Replace("!FOLDERNAME!", folderArray[0]);
                 texte = texte.Replace("!FOLDERPATH!", folderArray[1]);
                 // Win7 templates use the !COMPUTER! placeholder and the "Computer" key instead of
                 // the Win10 ThisPC ones.
-                texte = texte.Replace("!COMPUTER!", jLangSelected["Computer"].ToString());
+                texte = texte.Replace("!COMPUTER!", jText["Computer"].ToString());
                 titre = titre + texte;
             }
             titre = titre + "</ul>" + Environment.NewLine;
@@ -147,15 +147,15 @@ namespace PriroRen
         public static string set_ShellFoldersImportTextError(ArrayList errorShellFolders)
         {
             JObject json = JObject.Parse(Languages_Win7._languageFile);
-            JObject jProgress = JObject.Parse(json["Error"].ToString());
-            JObject jLangSelect = JObject.Parse(jProgress[Program._languageSelected].ToString());
-            JObject jLangSelected = JObject.Parse(jLangSelect["Text"].ToString());
+            JObject jError = JObject.Parse(json["Error"].ToString());
+            JObject jLangSelected = JObject.Parse(jError[Program._languageSelected].ToString());
+            JObject jText = JObject.Parse(jLangSelected["Text"].ToString());
 
-            string titre = "<b>" + jLangSelected["ShellFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
+            string titre = "<b>" + jText["ShellFoldersTitle"] + "</b>" + Environment.NewLine + "<ul style=\"list-style-type:disc\">" + Environment.NewLine;
 
             foreach (String[] folderArray in errorShellFolders)
             {
-                string texte = Environment.NewLine + jLangSelected["ShellFoldersText"];
+                string texte = Environment.NewLine + jText["ShellFoldersText"];
                 texte = texte.Replace("!DRIVE!", folderArray[2]);
                 texte = texte.Replace("!FOLDERNAME!", folderArray[0]);
                 texte = texte.Replace("!FOLDERPATH!", folderArray[1]);
