@@ -314,7 +314,7 @@ namespace PriroRen
             }
 
             //QuickAccess
-            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_QuickAccess, varValue_NavPane_ThisPC)) //with & without value
+            if (!regFunc.TestExistingValue(hKeyCurrentUser, varKey_NavPane_QuickAccess, varValue_NavPane_QuickAccess)) //with & without value
             {
                 // Same rule as This PC: Quick Access counts as shown only while no Attributes
                 // value exists under its key.
@@ -591,7 +591,7 @@ namespace PriroRen
                 byte[] varValue_NavPane_NavigationPane_NewValue = { 0xBE, 0x00, 0x00, 0x00, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xF3, 0x03, 0x00, 0x00 };                  
                 // The template already holds 1 at index 4, so only the off case needs to change
                 // it.
-                if (on == false) { varValue_NavPane_NavigationPane_NewValue[4] = on ? (byte)1 : (byte)0; }
+                if (on == false) { varValue_NavPane_NavigationPane_NewValue[4] = 0; }
 
                 regFunc.WriteValue(hKeyCurrentUser, varKey_NavPane_NavigationPane, varValue_NavPane_NavigationPane, varValue_NavPane_NavigationPane_NewValue, RegistryValueKind.Binary);
             }
@@ -984,11 +984,11 @@ namespace PriroRen
                                                 
                 // ToBitmap makes a separate bitmap, so the Icon can be disposed after the row is
                 // added while the grid keeps the image.
-                var image_Test =oIcon.ToBitmap();
+                var image_Folder = oIcon.ToBitmap();
 
                 // Name and path are joined by a newline; the wrap mode and AllCells row sizing set
                 // above show both lines.
-                _owner.dataGridView_TP_CustomFolders.Rows.Add(image_Test, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
+                _owner.dataGridView_TP_CustomFolders.Rows.Add(image_Folder, folderInfos[0] + "\n" + folderInfos[1], folderInfos[2], folderInfos[3]);
                 oIcon.Dispose();
             }
 
@@ -999,8 +999,7 @@ namespace PriroRen
             // The "B" format gives a braced GUID, the same form as the CLSID subkey names. Nothing
             // is written to the registry here; the folder only joins the grid and the pending list
             // until ApplyAll.
-            var guidRandomString = Guid.NewGuid();
-            var folderGUID = guidRandomString.ToString("B");
+            var folderGUID = Guid.NewGuid().ToString("B");
 
             // ApplyAll reads entries by index in this order: {name, path, GUID, icon spec}.
             _owner.customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
@@ -1362,9 +1361,9 @@ namespace PriroRen
             // those whose removal is pending; both pending lists are emptied.
             if (_owner.dataGridView_TP_CustomFolders.RowCount > 0)
             {
-                foreach (DataGridViewRow guid in _owner.dataGridView_TP_CustomFolders.Rows)
+                foreach (DataGridViewRow row in _owner.dataGridView_TP_CustomFolders.Rows)
                 {
-                    DeleteCustomFolderThisPC(guid.Cells[2].Value.ToString());
+                    DeleteCustomFolderThisPC(row.Cells[2].Value.ToString());
                 }
             }
             RemoveCustomFolders(_owner.customFoldersRemoved);

@@ -553,8 +553,7 @@ namespace PriroRen
             // The "B" format gives a braced GUID, the same form as the CLSID subkey names. Nothing
             // is written to the registry here; the folder only joins the grid and the pending list
             // until the Computer (This PC) page or ApplyAll commits it.
-            var guidRandomString = Guid.NewGuid();
-            var folderGUID = guidRandomString.ToString("B");
+            var folderGUID = Guid.NewGuid().ToString("B");
 
             // AddCustomFolders reads entries by index in this order: {name, path, GUID, icon spec}.
             customFoldersAdded.Add(new String[] { folderName, folderPath, folderGUID, icon }); //add folder to list controls
@@ -791,9 +790,9 @@ namespace PriroRen
             // those whose removal is pending; both pending lists are emptied.
             if (_owner.dataGridView_TP_CustomFolders.RowCount > 0)
             {
-                foreach (DataGridViewRow guid in _owner.dataGridView_TP_CustomFolders.Rows)
+                foreach (DataGridViewRow row in _owner.dataGridView_TP_CustomFolders.Rows)
                 {
-                    DeleteCustomFolderThisPC(guid.Cells[2].Value.ToString());
+                    DeleteCustomFolderThisPC(row.Cells[2].Value.ToString());
                 }
             }
             RemoveCustomFolders(_owner.customFoldersRemoved);

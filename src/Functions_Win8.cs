@@ -522,9 +522,9 @@ namespace PriroRen
             // The folders shown in the grid are deleted, including rows added but not yet
             // applied (their keys don't exist yet and are skipped by the existence tests), then
             // those whose removal is pending; both pending lists are emptied.
-            foreach (DataGridViewRow guid in _owner.dataGridView_TP_CustomFolders.Rows)
+            foreach (DataGridViewRow row in _owner.dataGridView_TP_CustomFolders.Rows)
             {
-                DeleteCustomFolderThisPC(guid.Cells[2].Value.ToString());
+                DeleteCustomFolderThisPC(row.Cells[2].Value.ToString());
             }
             RemoveCustomFolders(_owner.customFoldersRemoved);
             _owner.customFoldersAdded.Clear();
