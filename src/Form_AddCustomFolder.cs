@@ -53,7 +53,7 @@ namespace PriroRen
             iconId = 4;
             // The icon is stored as "library,index", for example
             // "<SystemDirectory>\imageres.dll,4", while an .ico file is stored as its plain path.
-            iconFile = iconFile = iconDll + "," + iconId;
+            iconFile = iconDll + "," + iconId;
             // The preview is read from that same library and index, as the custom folders list
             // reads the stored icon.
             using (Icon defaultIcon = new IconExtractor(iconDll).GetIcon(iconId))

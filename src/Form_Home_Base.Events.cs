@@ -145,7 +145,7 @@ namespace PriroRen
                 Languages_Common.get_MessageBox_Message("ApplyAll", Program._languageSelected),
                 Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected),
                 MessageBoxButtons.YesNo,
-                MessageBoxIcon.Exclamation);
+                MessageBoxIcon.Warning);
             if (ret == DialogResult.Yes)
             {
                 // Modified marks are cleared whether or not changes were actually applied.
@@ -166,7 +166,7 @@ namespace PriroRen
                 Languages_Common.get_MessageBox_Message("Restore", Program._languageSelected),
                 Languages_Common.get_MessageBox_Title("Restore", Program._languageSelected),
                 MessageBoxButtons.YesNo,
-                MessageBoxIcon.Exclamation);
+                MessageBoxIcon.Warning);
             if (ret == DialogResult.Yes)
             {
                 // Unlike Save and Apply, the restore hook runs even when functionality is
@@ -203,7 +203,7 @@ namespace PriroRen
                 Languages_Common.get_MessageBox_Message("CancelSettings", Program._languageSelected).Replace("!TAB!", GetSelectedTab().Text),
                 Languages_Common.get_MessageBox_Title("Cancel", Program._languageSelected),
                 MessageBoxButtons.YesNo,
-                MessageBoxIcon.Exclamation);
+                MessageBoxIcon.Warning);
             if (ret == DialogResult.Yes)
             {
                 OnCancelClick();

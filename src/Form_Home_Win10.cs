@@ -352,7 +352,7 @@ namespace PriroRen
             function.Get_ShellFoldersState();
             function.Get_TaskbarButtonsState();
 
-            MessageBox.Show(Languages_Common.get_MessageBox_Message("RestoreDefaultSuccess", Program._languageSelected), Languages_Common.get_MessageBox_Title("Success", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(Languages_Common.get_MessageBox_Message("RestoreDefaultSuccess", Program._languageSelected), Languages_Common.get_MessageBox_Title("Success", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         void metroButton_All_Close_Click(object sender, EventArgs e)

@@ -361,15 +361,15 @@ namespace PriroRen
 			}
 			else
 			{
-				SaveFileDialog ExportConfigurationltm = new SaveFileDialog();
-				ExportConfigurationltm.Filter = Languages_Common.get_MessageBox_Message("ExportScriptExtension", Program._languageSelected) + "|*.bat";
-				ExportConfigurationltm.Title = Languages_Common.get_MessageBox_Message("ExportConfScript", Program._languageSelected);
-				ExportConfigurationltm.ShowDialog();
+				SaveFileDialog saveFileDialog = new SaveFileDialog();
+				saveFileDialog.Filter = Languages_Common.get_MessageBox_Message("ExportScriptExtension", Program._languageSelected) + "|*.bat";
+				saveFileDialog.Title = Languages_Common.get_MessageBox_Message("ExportConfScript", Program._languageSelected);
+				saveFileDialog.ShowDialog();
 				// A cancelled save dialog leaves FileName empty, so no file is written. The dialog
 				// result itself is not checked.
-				if (ExportConfigurationltm.FileName != "")
+				if (saveFileDialog.FileName != "")
 				{
-					System.IO.File.WriteAllText(ExportConfigurationltm.FileName, functionConf.Configuration_Export_BATCH());
+					System.IO.File.WriteAllText(saveFileDialog.FileName, functionConf.Configuration_Export_BATCH());
 				}
 			}
 		}
@@ -385,13 +385,13 @@ namespace PriroRen
 			}
 			else
 			{
-				SaveFileDialog ExportConfigurationltm = new SaveFileDialog();
-				ExportConfigurationltm.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "|*.json";
-				ExportConfigurationltm.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
-				ExportConfigurationltm.ShowDialog();
-				if (ExportConfigurationltm.FileName != "")
+				SaveFileDialog saveFileDialog = new SaveFileDialog();
+				saveFileDialog.Filter = Languages_Common.get_MessageBox_Message("ExportConfExtension", Program._languageSelected) + "|*.json";
+				saveFileDialog.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
+				saveFileDialog.ShowDialog();
+				if (saveFileDialog.FileName != "")
 				{
-					System.IO.File.WriteAllText(ExportConfigurationltm.FileName, functionConf.Configuration_Export_JSON());
+					System.IO.File.WriteAllText(saveFileDialog.FileName, functionConf.Configuration_Export_JSON());
 				}
 			}
 		}

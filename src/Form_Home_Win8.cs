@@ -131,7 +131,7 @@ namespace PriroRen
 
         }
 
-        private void Form_HomeCustom_Load(object sender, EventArgs e)
+        private void Form_Home_Win8_Load(object sender, EventArgs e)
         {
             // At design time function and functionConf are never created, so every call below
             // would fail. The load handler returns before touching them.
@@ -159,7 +159,7 @@ namespace PriroRen
             this.function.FillDGV_ThiPcCustomFolders();
             this.function.Set_Images();
 
-            // FONT COLOR
+            // Grid colours
             this.dataGridView_TP_CustomFolders.DefaultCellStyle.BackColor = ThemeColor.Window.Color;
             // Selected cells swap the colours, using the window font colour as background with
             // white text, so the current row stays readable on the dark grid.
@@ -261,7 +261,7 @@ namespace PriroRen
             this.function.Get_ThisPcFoldersState();
             this.function.Get_ShellFoldersState();
 
-            MessageBox.Show(Languages_Common.get_MessageBox_Message("RestoreDefaultSuccess", Program._languageSelected), Languages_Common.get_MessageBox_Title("Success", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(Languages_Common.get_MessageBox_Message("RestoreDefaultSuccess", Program._languageSelected), Languages_Common.get_MessageBox_Title("Success", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void metroButton_All_Close_Click(object sender, EventArgs e)
@@ -284,7 +284,7 @@ namespace PriroRen
             this.function.CheckBoxState();
         }
 
-        private void metroToggle_NP_QuickAccess_CheckedChanged(object sender, EventArgs e)
+        private void metroToggle_NP_Favorites_CheckedChanged(object sender, EventArgs e)
         {
             this.function.DisableNavPane();
         }
@@ -321,7 +321,7 @@ namespace PriroRen
 
         private void metroButton_NP_Ok_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_NP.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_NP.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (result == DialogResult.Yes)
             {
@@ -368,7 +368,7 @@ namespace PriroRen
 
         private void metroButton_TP_Ok_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_TP.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_TP.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (result == DialogResult.Yes)
             {
@@ -421,7 +421,7 @@ namespace PriroRen
 
         private void metroButton_SF_Ok_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_SF.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplySettings", Program._languageSelected).Replace("!TAB!", this.metroTabPage_SF.Text), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 this.function.Set_ShellFoldersState();
@@ -441,7 +441,7 @@ namespace PriroRen
             if (!this.metroToggle_CF_ExportNavPane.Checked && !this.metroToggle_CF_ExportThisPC.Checked
                 && !this.metroToggle_CF_ExportCustomFolders.Checked && !this.metroToggle_CF_ExportShellFolders.Checked)
             {
-                MessageBox.Show(Languages_Common.get_MessageBox_Message("ExportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Languages_Common.get_MessageBox_Message("ExportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -461,7 +461,7 @@ namespace PriroRen
             if (!this.metroToggle_CF_ExportNavPane.Checked && !this.metroToggle_CF_ExportThisPC.Checked
                 && !this.metroToggle_CF_ExportCustomFolders.Checked && !this.metroToggle_CF_ExportShellFolders.Checked)
             {
-                MessageBox.Show(Languages_Common.get_MessageBox_Message("ExportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Languages_Common.get_MessageBox_Message("ExportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -470,8 +470,6 @@ namespace PriroRen
             saveFileDlg.Title = Languages_Common.get_MessageBox_Message("ExportConfFile", Program._languageSelected);
             saveFileDlg.ShowDialog();
 
-            // The filter text carries a space before the pattern, and the rest of the code does
-            // not depend on it. The script filter above has no such space.
             if (saveFileDlg.FileName != "")
                 System.IO.File.WriteAllText(saveFileDlg.FileName, this.functionConf.Configuration_Export_JSON());
         }
@@ -498,11 +496,11 @@ namespace PriroRen
             if (!this.metroToggle_CF_ImportNavPane.Checked && !this.metroToggle_CF_ImportThisPC.Checked
                 && !this.metroToggle_CF_ImportCustomFolders.Checked && !this.metroToggle_CF_ImportShellFolders.Checked)
             {
-                MessageBox.Show(Languages_Common.get_MessageBox_Message("ImportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Languages_Common.get_MessageBox_Message("ImportNbItemError", Program._languageSelected), Languages_Common.get_MessageBox_Title("Error", Program._languageSelected), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplyAll", Program._languageSelected), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult result = MessageBox.Show(Languages_Common.get_MessageBox_Message("ApplyAll", Program._languageSelected), Languages_Common.get_MessageBox_Title("Apply", Program._languageSelected), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 // If no file has been browsed, the import is handed the empty text box value. Only
@@ -838,7 +836,7 @@ namespace PriroRen
             this.metroToggle_NP_Favorites.TabIndex = 43;
             this.metroToggle_NP_Favorites.Text = "Off";
             this.metroToggle_NP_Favorites.TextOffset = null;
-            this.metroToggle_NP_Favorites.CheckedChanged += new System.EventHandler(this.metroToggle_NP_QuickAccess_CheckedChanged);
+            this.metroToggle_NP_Favorites.CheckedChanged += new System.EventHandler(this.metroToggle_NP_Favorites_CheckedChanged);
             //
             // pictureBox_NP_Icon_RemovDrives
             //
@@ -1881,7 +1879,7 @@ namespace PriroRen
             this.Name = "Form_Home_Win8";
             this.Padding = new System.Windows.Forms.Padding(1);
             this.Text = "Form1";
-            this.Load += new System.EventHandler(this.Form_HomeCustom_Load);
+            this.Load += new System.EventHandler(this.Form_Home_Win8_Load);
             this.pnlTabs.ResumeLayout(false);
             this.metroTabControl_Menu.ResumeLayout(false);
             this.metroTabPage_NP.ResumeLayout(false);
