@@ -15,8 +15,8 @@ namespace PriroRen
         /// keyed by instance reference. Presets with equal contents are still separate keys.
         /// </summary>
         private static Dictionary<ThemeFont, string> _nameIndex = InitializeNameIndex();
-        private static Dictionary<string, ThemeFont> _colorIndex = InitializeColorIndex();
-        private static Dictionary<string, ThemeFont> InitializeColorIndex()
+        private static Dictionary<string, ThemeFont> _fontIndex = InitializeFontIndex();
+        private static Dictionary<string, ThemeFont> InitializeFontIndex()
         {
             return typeof(ThemeFont).GetFields(BindingFlags.Static | BindingFlags.Public)
                              .ToDictionary(f => f.Name, f => (ThemeFont)f.GetValue(null));
@@ -57,8 +57,8 @@ namespace PriroRen
             {
                 // An unknown name yields a ThemeFont with a null Font, which SetFontTheme treats
                 // as "no change".
-                if (_colorIndex.TryGetValue(s, out ThemeFont color))
-                    return color;
+                if (_fontIndex.TryGetValue(s, out ThemeFont font))
+                    return font;
                 return new ThemeFont();
             }
             // A ThemeFont converts to itself, as CanConvertFrom reports.
